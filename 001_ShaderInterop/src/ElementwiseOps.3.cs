@@ -16,7 +16,7 @@ namespace ShaderInterop
                 // memory past the struct through the element accessor.
                 for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) + (*ElementwiseOps.ReadInt2Element(rhs, j));
+                    *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) + (*ElementwiseOps.ReadIntVector2Element(rhs, j));
                 }
             }
             return lhs;
@@ -47,7 +47,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) - (*ElementwiseOps.ReadInt2Element(rhs, j));
+                    *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) - (*ElementwiseOps.ReadIntVector2Element(rhs, j));
                 }
             }
             return lhs;
@@ -77,7 +77,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) * (*ElementwiseOps.ReadInt2Element(rhs, j));
+                    *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) * (*ElementwiseOps.ReadIntVector2Element(rhs, j));
                 }
             }
             return lhs;
@@ -111,7 +111,7 @@ namespace ShaderInterop
                 // component 0 of lhs has already been divided when the exception is thrown.
                 for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) / (*ElementwiseOps.ReadInt2Element(rhs, j));
+                    *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) / (*ElementwiseOps.ReadIntVector2Element(rhs, j));
                 }
             }
             return lhs;
@@ -142,7 +142,7 @@ namespace ShaderInterop
                 // The bound 3 must equal the component count of Int3.
                 for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) + (*ElementwiseOps.ReadInt3Element(rhs, j));
+                    *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) + (*ElementwiseOps.ReadIntVector3Element(rhs, j));
                 }
             }
             return lhs;
@@ -171,7 +171,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) - (*ElementwiseOps.ReadInt3Element(rhs, j));
+                    *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) - (*ElementwiseOps.ReadIntVector3Element(rhs, j));
                 }
             }
             return lhs;
@@ -199,7 +199,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) * (*ElementwiseOps.ReadInt3Element(rhs, j));
+                    *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) * (*ElementwiseOps.ReadIntVector3Element(rhs, j));
                 }
             }
             return lhs;
@@ -228,7 +228,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) / (*ElementwiseOps.ReadInt3Element(rhs, j));
+                    *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) / (*ElementwiseOps.ReadIntVector3Element(rhs, j));
                 }
             }
             return lhs;
@@ -258,7 +258,7 @@ namespace ShaderInterop
                 // The bound 4 must equal the component count of Int4.
                 for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) + (*ElementwiseOps.ReadInt4Element(rhs, j));
+                    *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) + (*ElementwiseOps.ReadIntVector4Element(rhs, j));
                 }
             }
             return lhs;
@@ -286,7 +286,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) - (*ElementwiseOps.ReadInt4Element(rhs, j));
+                    *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) - (*ElementwiseOps.ReadIntVector4Element(rhs, j));
                 }
             }
             return lhs;
@@ -314,7 +314,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) * (*ElementwiseOps.ReadInt4Element(rhs, j));
+                    *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) * (*ElementwiseOps.ReadIntVector4Element(rhs, j));
                 }
             }
             return lhs;
@@ -343,7 +343,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
                 {
-                    *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) / (*ElementwiseOps.ReadInt4Element(rhs, j));
+                    *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) / (*ElementwiseOps.ReadIntVector4Element(rhs, j));
                 }
             }
             return lhs;
@@ -375,7 +375,7 @@ namespace ShaderInterop
                 // elements would be added.
                 for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float2x2Data((mi.math.Float2x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float2x2Data((mi.math.Float2x2*)lhs)) + (j * 4)))) + (ElementwiseOps.Float2x2ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4)))) + (ElementwiseOps.Float2x2ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -410,7 +410,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float2x2Data((mi.math.Float2x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float2x2Data((mi.math.Float2x2*)lhs)) + (j * 4)))) - (ElementwiseOps.Float2x2ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4)))) - (ElementwiseOps.Float2x2ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -571,7 +571,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(9));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float3x3Data((mi.math.Float3x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float3x3Data((mi.math.Float3x3*)lhs)) + (j * 4)))) + (ElementwiseOps.Float3x3ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4)))) + (ElementwiseOps.Float3x3ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -602,7 +602,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(9));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float3x3Data((mi.math.Float3x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float3x3Data((mi.math.Float3x3*)lhs)) + (j * 4)))) - (ElementwiseOps.Float3x3ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4)))) - (ElementwiseOps.Float3x3ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -696,7 +696,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(8));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float4x2Data((mi.math.Float4x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float4x2Data((mi.math.Float4x2*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x2ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x2ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -727,7 +727,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(8));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float4x2Data((mi.math.Float4x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float4x2Data((mi.math.Float4x2*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x2ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x2ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -758,7 +758,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(12));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float3x4Data((mi.math.Float3x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float3x4Data((mi.math.Float3x4*)lhs)) + (j * 4)))) + (ElementwiseOps.Float3x4ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4)))) + (ElementwiseOps.Float3x4ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -792,7 +792,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(12));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float3x4Data((mi.math.Float3x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float3x4Data((mi.math.Float3x4*)lhs)) + (j * 4)))) - (ElementwiseOps.Float3x4ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4)))) - (ElementwiseOps.Float3x4ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -823,7 +823,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(12));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float4x3Data((mi.math.Float4x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float4x3Data((mi.math.Float4x3*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x3ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x3ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -854,7 +854,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(12));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float4x3Data((mi.math.Float4x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float4x3Data((mi.math.Float4x3*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x3ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x3ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -886,7 +886,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(16));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float4x4Data((mi.math.Float4x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float4x4Data((mi.math.Float4x4*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x4ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x4ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -917,7 +917,7 @@ namespace ShaderInterop
             {
                 for (uint j = (uint)(0);(j < (uint)(16));j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float4x4Data((mi.math.Float4x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float4x4Data((mi.math.Float4x4*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x4ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x4ElementAt(rhs, j)));
                 }
             }
             return lhs;
@@ -1030,7 +1030,7 @@ namespace ShaderInterop
                         break;
                     }
                     // Short-circuits on the first int that IsTrue rejects.
-                    if (ElementwiseOps.IsTrue(*ElementwiseOps.ReadInt2Element(v, j)) == false)
+                    if (ElementwiseOps.IsTrue(*ElementwiseOps.ReadIntVector2Element(v, j)) == false)
                     {
                         return (bool)(false);
                     }
@@ -1052,7 +1052,7 @@ namespace ShaderInterop
                     {
                         break;
                     }
-                    if (ElementwiseOps.IsTrue(*ElementwiseOps.ReadInt3Element(v, j)) == false)
+                    if (ElementwiseOps.IsTrue(*ElementwiseOps.ReadIntVector3Element(v, j)) == false)
                     {
                         return (bool)(false);
                     }
@@ -1076,7 +1076,7 @@ namespace ShaderInterop
                     }
                     // Stops at the first rejected component, so a false component 0 means
                     // components 1 to 3 are never read.
-                    if (ElementwiseOps.IsTrue(*ElementwiseOps.ReadInt4Element(v, j)) == false)
+                    if (ElementwiseOps.IsTrue(*ElementwiseOps.ReadIntVector4Element(v, j)) == false)
                     {
                         return (bool)(false);
                     }
