@@ -15,7 +15,7 @@ namespace Selvatec.XSIOM
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("72233CD0-47BE-11D4-80F2-00A024189A69")]
 	[ComSourceInterfaces("Selvatec.XSIOM.DXSIApplicationEvents\0\0")]
-	public class CXSIApplicationClass : XSIApplication, CXSIApplication, DXSIApplicationEvents_Event
+	public partial class CXSIApplicationClass : XSIApplication, CXSIApplication, DXSIApplicationEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(65541)]

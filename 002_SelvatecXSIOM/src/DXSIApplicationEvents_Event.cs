@@ -1,0 +1,69 @@
+using System.Runtime.InteropServices;
+
+namespace Selvatec.XSIOM
+{
+	/// <summary>
+	/// The .NET face of DXSIApplicationEvents: one event per method. ComEventInterface names the
+	/// provider that turns each += and -= on a COM object into an Advise or Unadvise on the
+	/// application's connection point.
+	/// </summary>
+	[ComEventInterface(typeof(DXSIApplicationEvents), typeof(DXSIApplicationEvents_EventProvider))]
+	[ComVisible(false)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface DXSIApplicationEvents_Event
+	{
+		event DXSIApplicationEvents_OnBeginRefModelModLoadEventHandler OnBeginRefModelModLoad;
+		event DXSIApplicationEvents_OnEndRefModelModLoadEventHandler OnEndRefModelModLoad;
+		event DXSIApplicationEvents_OnCustomFileImportEventHandler OnCustomFileImport;
+		event DXSIApplicationEvents_OnCustomFileExportEventHandler OnCustomFileExport;
+		event DXSIApplicationEvents_OnDragAndDropEventHandler OnDragAndDrop;
+		event DXSIApplicationEvents_OnBeginPassChangeEventHandler OnBeginPassChange;
+		event DXSIApplicationEvents_OnEndPassChangeEventHandler OnEndPassChange;
+		event DXSIApplicationEvents_OnStartAnimationEventHandler OnStartAnimation;
+		event DXSIApplicationEvents_OnStopAnimationEventHandler OnStopAnimation;
+		event DXSIApplicationEvents_OnRefModelLoadEventHandler OnRefModelLoad;
+		event DXSIApplicationEvents_OnConnectShaderEventHandler OnConnectShader;
+		event DXSIApplicationEvents_OnDisconnectShaderEventHandler OnDisconnectShader;
+		event DXSIApplicationEvents_OnAddShaderPortEventHandler OnAddShaderPort;
+		event DXSIApplicationEvents_OnRemoveShaderPortEventHandler OnRemoveShaderPort;
+		event DXSIApplicationEvents_OnCreateShaderEventHandler OnCreateShader;
+		event DXSIApplicationEvents_OnCreateShaderDefEventHandler OnCreateShaderDef;
+		event DXSIApplicationEvents_OnCustomShaderExportEventHandler OnCustomShaderExport;
+		event DXSIApplicationEvents_OnBeginNewSceneEventHandler OnBeginNewScene;
+		event DXSIApplicationEvents_OnEndNewSceneEventHandler OnEndNewScene;
+		event DXSIApplicationEvents_OnBeginSceneOpenEventHandler OnBeginSceneOpen;
+		event DXSIApplicationEvents_OnEndSceneOpenEventHandler OnEndSceneOpen;
+		event DXSIApplicationEvents_OnBeginSceneSaveEventHandler OnBeginSceneSave;
+		event DXSIApplicationEvents_OnEndSceneSaveEventHandler OnEndSceneSave;
+		event DXSIApplicationEvents_OnBeginSceneSaveAsEventHandler OnBeginSceneSaveAs;
+		event DXSIApplicationEvents_OnEndSceneSaveAsEventHandler OnEndSceneSaveAs;
+		event DXSIApplicationEvents_OnTerminateEventHandler OnTerminate;
+		event DXSIApplicationEvents_OnSelectionChangeEventHandler OnSelectionChange;
+		event DXSIApplicationEvents_OnBeginFrameEventHandler OnBeginFrame;
+		event DXSIApplicationEvents_OnEndFrameEventHandler OnEndFrame;
+		event DXSIApplicationEvents_OnBeginSequenceEventHandler OnBeginSequence;
+		event DXSIApplicationEvents_OnEndSequenceEventHandler OnEndSequence;
+		event DXSIApplicationEvents_OnKeyUpEventHandler OnKeyUp;
+		event DXSIApplicationEvents_OnKeyDownEventHandler OnKeyDown;
+		event DXSIApplicationEvents_OnValueChangeEventHandler OnValueChange;
+		event DXSIApplicationEvents_OnTimeChangeEventHandler OnTimeChange;
+		event DXSIApplicationEvents_OnWindowEventEventHandler OnWindowEvent;
+		event DXSIApplicationEvents_OnBeginFileExportEventHandler OnBeginFileExport;
+		event DXSIApplicationEvents_OnEndFileExportEventHandler OnEndFileExport;
+		event DXSIApplicationEvents_OnBeginFileImportEventHandler OnBeginFileImport;
+		event DXSIApplicationEvents_OnEndFileImportEventHandler OnEndFileImport;
+		event DXSIApplicationEvents_OnStartupEventHandler OnStartup;
+		event DXSIApplicationEvents_OnSourcePathChangeEventHandler OnSourcePathChange;
+		event DXSIApplicationEvents_OnObjectAddedEventHandler OnObjectAdded;
+		event DXSIApplicationEvents_OnObjectRemovedEventHandler OnObjectRemoved;
+		event DXSIApplicationEvents_OnTimerEventHandler OnTimer;
+		event DXSIApplicationEvents_OnBeginSceneSave2EventHandler OnBeginSceneSave2;
+		event DXSIApplicationEvents_OnEndSceneSave2EventHandler OnEndSceneSave2;
+		event DXSIApplicationEvents_OnCloseSceneEventHandler OnCloseScene;
+		event DXSIApplicationEvents_OnActivateEventHandler OnActivate;
+		event DXSIApplicationEvents_OnMaximizeEventHandler OnMaximize;
+		event DXSIApplicationEvents_OnMinimizeEventHandler OnMinimize;
+		event DXSIApplicationEvents_OnChangeProjectEventHandler OnChangeProject;
+		event DXSIApplicationEvents_OnRefModelModSaveEventHandler OnRefModelModSave;
+	}
+}
