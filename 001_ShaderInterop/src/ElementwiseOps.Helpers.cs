@@ -94,7 +94,7 @@ namespace ShaderInterop
 		// sign, from a shading language's standard library.
 		public static float rm(float x)
 		{
-			return Math.Sign(x);
+			return x > 0f ? 1f : x < 0f ? -1f : x;
 		}
 
 		// isnan, from a shading language's standard library.

@@ -15,6 +15,10 @@ namespace ShaderInterop.Tests
 
 			Assert.True(result == &a);
 			Assert.Equal(new[] { 4f, 10f, 18f }, new[] { a.c0, a.c1, a.c2 });
+
+			var c = new Spectrum { c0 = -2, c1 = 0, c2 = float.NaN };
+			ElementwiseOps.MapSpectrumRm(&c, &c);
+			Assert.Equal(new[] { -1f, 0f, float.NaN }, new[] { c.c0, c.c1, c.c2 });
 		}
 	}
 }
