@@ -358,10 +358,10 @@ namespace Selvatec.XSIOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x20350004)]
         void Offload();
         /// <summary>
-        /// The frame range is a pair of ints, in_dStartFrame and in_dEndFrame. in_bRemember
+        /// The frame range is a pair of doubles, in_dStartFrame and in_dEndFrame. in_bRemember
         /// defaults to false.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x20350005)]
-        void PartialOffload([In] int in_dStartFrame, [In] int in_dEndFrame, [In] bool in_bRemember = false);
+        void PartialOffload([In] double in_dStartFrame, [In] double in_dEndFrame, [In] bool in_bRemember = false);
     }
 }
