@@ -1609,7 +1609,7 @@ namespace Selvatec.XSIOM
         [MarshalAs(UnmanagedType.LPWStr)]
         public const string siImageDataTypeVector = "Vector";
         [MarshalAs(UnmanagedType.LPWStr)]
-        public const string siImageDataTypePoint = "Vector";
+        public const string siImageDataTypePoint = "Point";
         [MarshalAs(UnmanagedType.LPWStr)]
         public const string siImageDataTypeLabel = "Label";
         [MarshalAs(UnmanagedType.LPWStr)]
