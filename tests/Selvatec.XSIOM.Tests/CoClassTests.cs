@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Selvatec.XSIOM.Tests
 {
-    // X4: creating a coclass needs the host's COM server, which Linux has not, so only the join
+    // Creating a coclass needs the host's COM server, which Linux has not, so only the join
     // between each coclass interface and its ComImport class is checked.
     public class CoClassTests
     {

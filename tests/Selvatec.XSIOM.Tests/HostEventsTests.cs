@@ -28,7 +28,7 @@ namespace Selvatec.XSIOM.Tests
         }
 
         [Fact]
-        public void X2_AddFiresHandlerAndRemoveUnadvisesUntilTheNextAdd()
+        public void AddFiresHandlerAndRemoveUnadvisesUntilTheNextAdd()
         {
             HostApplication host = new HostApplication();
             DXSIApplicationEvents_Event app = Join(host);
@@ -53,7 +53,7 @@ namespace Selvatec.XSIOM.Tests
         }
 
         [Fact]
-        public void X3_DisposeUnadvisesEverySinkLeftAndReleases()
+        public void DisposeUnadvisesEverySinkLeftAndReleases()
         {
             HostApplication host = new HostApplication();
             DXSIApplicationEvents_Event app = Join(host);
