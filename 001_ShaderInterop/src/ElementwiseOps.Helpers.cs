@@ -11,7 +11,7 @@ namespace ShaderInterop
 		/// <summary>
 		/// Channel i of a spectrum, for reading. The three channels are packed floats.
 		/// </summary>
-		public unsafe static float* sa(mi.math.Spectrum* spectrum, uint i)
+		public unsafe static float* ReadSpectrumChannel(mi.math.Spectrum* spectrum, uint i)
 		{
 			return (float*)spectrum + i;
 		}
@@ -19,20 +19,20 @@ namespace ShaderInterop
 		/// <summary>
 		/// Channel i of a spectrum, for writing.
 		/// </summary>
-		public unsafe static float* bdw(mi.math.Spectrum* spectrum, uint i)
+		public unsafe static float* SpectrumChannel(mi.math.Spectrum* spectrum, uint i)
 		{
 			return (float*)spectrum + i;
 		}
 
-		public unsafe static mi.math.Spectrum* rw(mi.math.Spectrum* spectrum, float c0, float c1, float c2)
+		public unsafe static mi.math.Spectrum* SetSpectrum(mi.math.Spectrum* spectrum, float c0, float c1, float c2)
 		{
-			*bdw(spectrum, 0u) = c0;
-			*bdw(spectrum, 1u) = c1;
-			*bdw(spectrum, 2u) = c2;
+			*SpectrumChannel(spectrum, 0u) = c0;
+			*SpectrumChannel(spectrum, 1u) = c1;
+			*SpectrumChannel(spectrum, 2u) = c2;
 			return spectrum;
 		}
 
-		public static float qz(float a, float b)
+		public static float Multiply(float a, float b)
 		{
 			return a * b;
 		}
@@ -134,12 +134,12 @@ namespace ShaderInterop
 			return x != 0;
 		}
 
-		public unsafe static float* aai(mi.math.Vector4* vector)
+		public unsafe static float* Vector4Data(mi.math.Vector4* vector)
 		{
 			return (float*)vector;
 		}
 
-		public unsafe static float* beg(mi.math.Vector4* vector)
+		public unsafe static float* ReadVector4Data(mi.math.Vector4* vector)
 		{
 			return (float*)vector;
 		}

@@ -6,9 +6,9 @@ namespace ShaderInterop
 	{
 		public unsafe static mi.math.Spectrum* MultiplySpectra(mi.math.Spectrum* target, mi.math.Spectrum* a, mi.math.Spectrum* b)
 		{
-			// All three channel values are computed before rw writes target, so target may be the
+			// All three channel values are computed before SetSpectrum writes target, so target may be the
 			// same spectrum as a or b.
-			rw(target, qz(*sa(a, 0u), *sa(b, 0u)), qz(*sa(a, 1u), *sa(b, 1u)), qz(*sa(a, 2u), *sa(b, 2u)));
+			SetSpectrum(target, Multiply(*ReadSpectrumChannel(a, 0u), *ReadSpectrumChannel(b, 0u)), Multiply(*ReadSpectrumChannel(a, 1u), *ReadSpectrumChannel(b, 1u)), Multiply(*ReadSpectrumChannel(a, 2u), *ReadSpectrumChannel(b, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -17,7 +17,7 @@ namespace ShaderInterop
 		public unsafe static mi.math.Spectrum* ScaleSpectrum(mi.math.Spectrum* target, mi.math.Spectrum* a, float b)
 		{
 			// The single scalar b is applied to each of the three channels.
-			rw(target, qz(*sa(a, 0u), b), qz(*sa(a, 1u), b), qz(*sa(a, 2u), b));
+			SetSpectrum(target, Multiply(*ReadSpectrumChannel(a, 0u), b), Multiply(*ReadSpectrumChannel(a, 1u), b), Multiply(*ReadSpectrumChannel(a, 2u), b));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -25,7 +25,7 @@ namespace ShaderInterop
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRa(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
-			rw(target, ra(*sa(c, 0u)), ra(*sa(c, 1u)), ra(*sa(c, 2u)));
+			SetSpectrum(target, ra(*ReadSpectrumChannel(c, 0u)), ra(*ReadSpectrumChannel(c, 1u)), ra(*ReadSpectrumChannel(c, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -33,7 +33,7 @@ namespace ShaderInterop
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRb(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
-			rw(target, rb(*sa(c, 0u)), rb(*sa(c, 1u)), rb(*sa(c, 2u)));
+			SetSpectrum(target, rb(*ReadSpectrumChannel(c, 0u)), rb(*ReadSpectrumChannel(c, 1u)), rb(*ReadSpectrumChannel(c, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -41,7 +41,7 @@ namespace ShaderInterop
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRc(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
-			rw(target, rc(*sa(c, 0u)), rc(*sa(c, 1u)), rc(*sa(c, 2u)));
+			SetSpectrum(target, rc(*ReadSpectrumChannel(c, 0u)), rc(*ReadSpectrumChannel(c, 1u)), rc(*ReadSpectrumChannel(c, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -49,7 +49,7 @@ namespace ShaderInterop
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRd(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
-			rw(target, rd(*sa(c, 0u)), rd(*sa(c, 1u)), rd(*sa(c, 2u)));
+			SetSpectrum(target, rd(*ReadSpectrumChannel(c, 0u)), rd(*ReadSpectrumChannel(c, 1u)), rd(*ReadSpectrumChannel(c, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -57,7 +57,7 @@ namespace ShaderInterop
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRe(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
-			rw(target, re(*sa(c, 0u)), re(*sa(c, 1u)), re(*sa(c, 2u)));
+			SetSpectrum(target, re(*ReadSpectrumChannel(c, 0u)), re(*ReadSpectrumChannel(c, 1u)), re(*ReadSpectrumChannel(c, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -65,7 +65,7 @@ namespace ShaderInterop
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRh(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
-			rw(target, rh(*sa(c, 0u)), rh(*sa(c, 1u)), rh(*sa(c, 2u)));
+			SetSpectrum(target, rh(*ReadSpectrumChannel(c, 0u)), rh(*ReadSpectrumChannel(c, 1u)), rh(*ReadSpectrumChannel(c, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -75,16 +75,16 @@ namespace ShaderInterop
 		{
 			// Channels 0 to 2 are handled one call each, passing a's value and pointers to the
 			// matching channel of s and c.
-			ri(*sa(a, 0u), bdw(s, 0u), bdw(c, 0u));
-			ri(*sa(a, 1u), bdw(s, 1u), bdw(c, 1u));
-			ri(*sa(a, 2u), bdw(s, 2u), bdw(c, 2u));
+			ri(*ReadSpectrumChannel(a, 0u), SpectrumChannel(s, 0u), SpectrumChannel(c, 0u));
+			ri(*ReadSpectrumChannel(a, 1u), SpectrumChannel(s, 1u), SpectrumChannel(c, 1u));
+			ri(*ReadSpectrumChannel(a, 2u), SpectrumChannel(s, 2u), SpectrumChannel(c, 2u));
 		}
 
 		public unsafe static mi.math.Spectrum* FuseSpectra(mi.math.Spectrum* target, mi.math.Spectrum* a, mi.math.Spectrum* b, mi.math.Spectrum* c)
 		{
 			// Each channel i combines a[i], b[i] and c[i]. All values are computed before target
 			// is written.
-			rw(target, rj(*sa(a, 0u), *sa(b, 0u), *sa(c, 0u)), rj(*sa(a, 1u), *sa(b, 1u), *sa(c, 1u)), rj(*sa(a, 2u), *sa(b, 2u), *sa(c, 2u)));
+			SetSpectrum(target, rj(*ReadSpectrumChannel(a, 0u), *ReadSpectrumChannel(b, 0u), *ReadSpectrumChannel(c, 0u)), rj(*ReadSpectrumChannel(a, 1u), *ReadSpectrumChannel(b, 1u), *ReadSpectrumChannel(c, 1u)), rj(*ReadSpectrumChannel(a, 2u), *ReadSpectrumChannel(b, 2u), *ReadSpectrumChannel(c, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -93,7 +93,7 @@ namespace ShaderInterop
 		public unsafe static mi.math.Spectrum* FuseSpectraScalar(mi.math.Spectrum* target, mi.math.Spectrum* a, mi.math.Spectrum* b, float x)
 		{
 			// The same x is used for all three channels.
-			rw(target, rj(*sa(a, 0u), *sa(b, 0u), x), rj(*sa(a, 1u), *sa(b, 1u), x), rj(*sa(a, 2u), *sa(b, 2u), x));
+			SetSpectrum(target, rj(*ReadSpectrumChannel(a, 0u), *ReadSpectrumChannel(b, 0u), x), rj(*ReadSpectrumChannel(a, 1u), *ReadSpectrumChannel(b, 1u), x), rj(*ReadSpectrumChannel(a, 2u), *ReadSpectrumChannel(b, 2u), x));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -101,7 +101,7 @@ namespace ShaderInterop
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRk(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
-			rw(target, rk(*sa(c, 0u)), rk(*sa(c, 1u)), rk(*sa(c, 2u)));
+			SetSpectrum(target, rk(*ReadSpectrumChannel(c, 0u)), rk(*ReadSpectrumChannel(c, 1u)), rk(*ReadSpectrumChannel(c, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -109,9 +109,9 @@ namespace ShaderInterop
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRl(mi.math.Spectrum* target, mi.math.Spectrum* a, mi.math.Spectrum* c)
 		{
-			// This works channel by channel from a and c, and every value is evaluated before rw
+			// This works channel by channel from a and c, and every value is evaluated before SetSpectrum
 			// writes target.
-			rw(target, rl(*sa(a, 0u), *sa(c, 0u)), rl(*sa(a, 1u), *sa(c, 1u)), rl(*sa(a, 2u), *sa(c, 2u)));
+			SetSpectrum(target, rl(*ReadSpectrumChannel(a, 0u), *ReadSpectrumChannel(c, 0u)), rl(*ReadSpectrumChannel(a, 1u), *ReadSpectrumChannel(c, 1u)), rl(*ReadSpectrumChannel(a, 2u), *ReadSpectrumChannel(c, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -119,7 +119,7 @@ namespace ShaderInterop
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRm(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
-			rw(target, rm(*sa(c, 0u)), rm(*sa(c, 1u)), rm(*sa(c, 2u)));
+			SetSpectrum(target, rm(*ReadSpectrumChannel(c, 0u)), rm(*ReadSpectrumChannel(c, 1u)), rm(*ReadSpectrumChannel(c, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -232,7 +232,7 @@ namespace ShaderInterop
 		{
 			// The maximum is taken per channel 0 to 2 with MaxFloat's tie and NaN rule, so rhs
 			// wins ties.
-			rw(target, MaxFloat(*sa(lhs, 0u), *sa(rhs, 0u)), MaxFloat(*sa(lhs, 1u), *sa(rhs, 1u)), MaxFloat(*sa(lhs, 2u), *sa(rhs, 2u)));
+			SetSpectrum(target, MaxFloat(*ReadSpectrumChannel(lhs, 0u), *ReadSpectrumChannel(rhs, 0u)), MaxFloat(*ReadSpectrumChannel(lhs, 1u), *ReadSpectrumChannel(rhs, 1u)), MaxFloat(*ReadSpectrumChannel(lhs, 2u), *ReadSpectrumChannel(rhs, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -241,7 +241,7 @@ namespace ShaderInterop
 		public unsafe static mi.math.Spectrum* MinSpectra(mi.math.Spectrum* target, mi.math.Spectrum* lhs, mi.math.Spectrum* rhs)
 		{
 			// The minimum is taken per channel 0 to 2, and rhs wins ties and NaN comparisons.
-			rw(target, MinFloat(*sa(lhs, 0u), *sa(rhs, 0u)), MinFloat(*sa(lhs, 1u), *sa(rhs, 1u)), MinFloat(*sa(lhs, 2u), *sa(rhs, 2u)));
+			SetSpectrum(target, MinFloat(*ReadSpectrumChannel(lhs, 0u), *ReadSpectrumChannel(rhs, 0u)), MinFloat(*ReadSpectrumChannel(lhs, 1u), *ReadSpectrumChannel(rhs, 1u)), MinFloat(*ReadSpectrumChannel(lhs, 2u), *ReadSpectrumChannel(rhs, 2u)));
 			mi.math.Spectrum* result = target;
 
 			return result;
@@ -988,73 +988,73 @@ namespace ShaderInterop
 
 		public unsafe static mi.math.Vector4* SetVector4Components(mi.math.Vector4* target, float v1, float v2, float v3, float v4)
 		{
-			*aai(target) = v1;
-			aai(target)[1] = v2;
-			aai(target)[2] = v3;
-			aai(target)[3] = v4;
+			*Vector4Data(target) = v1;
+			Vector4Data(target)[1] = v2;
+			Vector4Data(target)[2] = v3;
+			Vector4Data(target)[3] = v4;
 
 			return target;
 		}
 
 		public unsafe static mi.math.Vector4* SetVector4FromFloatsAndVector2Tail(mi.math.Vector4* target, float v1, float v2, mi.math.Vector2* v3)
 		{
-			*aai(target) = v1;
-			aai(target)[1] = v2;
+			*Vector4Data(target) = v1;
+			Vector4Data(target)[1] = v2;
 			// The Vector2's two floats fill lanes 2 and 3.
-			aai(target)[2] = ((float*)v3)[0];
-			aai(target)[3] = ((float*)v3)[1];
+			Vector4Data(target)[2] = ((float*)v3)[0];
+			Vector4Data(target)[3] = ((float*)v3)[1];
 
 			return target;
 		}
 
 		public unsafe static mi.math.Vector4* SetVector4FromFloatVector2Float(mi.math.Vector4* target, float v1, mi.math.Vector2* v2, float v3)
 		{
-			*aai(target) = v1;
+			*Vector4Data(target) = v1;
 			// The Vector2 fills the middle lanes 1 and 2.
-			aai(target)[1] = ((float*)v2)[0];
-			aai(target)[2] = ((float*)v2)[1];
-			aai(target)[3] = v3;
+			Vector4Data(target)[1] = ((float*)v2)[0];
+			Vector4Data(target)[2] = ((float*)v2)[1];
+			Vector4Data(target)[3] = v3;
 
 			return target;
 		}
 
 		public unsafe static mi.math.Vector4* SetVector4FromVector2FloatsHead(mi.math.Vector4* target, mi.math.Vector2* v1, float v2, float v3)
 		{
-			*aai(target) = ((float*)v1)[0];
-			aai(target)[1] = ((float*)v1)[1];
-			aai(target)[2] = v2;
-			aai(target)[3] = v3;
+			*Vector4Data(target) = ((float*)v1)[0];
+			Vector4Data(target)[1] = ((float*)v1)[1];
+			Vector4Data(target)[2] = v2;
+			Vector4Data(target)[3] = v3;
 
 			return target;
 		}
 
 		public unsafe static mi.math.Vector4* SetVector4FromTwoVector2(mi.math.Vector4* target, mi.math.Vector2* v1, mi.math.Vector2* v2)
 		{
-			*aai(target) = ((float*)v1)[0];
-			aai(target)[1] = ((float*)v1)[1];
-			aai(target)[2] = ((float*)v2)[0];
-			aai(target)[3] = ((float*)v2)[1];
+			*Vector4Data(target) = ((float*)v1)[0];
+			Vector4Data(target)[1] = ((float*)v1)[1];
+			Vector4Data(target)[2] = ((float*)v2)[0];
+			Vector4Data(target)[3] = ((float*)v2)[1];
 
 			return target;
 		}
 
 		public unsafe static mi.math.Vector4* SetVector4FromFloatAndVector3(mi.math.Vector4* target, float v1, mi.math.Vector3* v2)
 		{
-			*aai(target) = v1;
+			*Vector4Data(target) = v1;
 			// The Vector3's three floats fill lanes 1 to 3 after v1.
-			aai(target)[1] = ((float*)v2)[0];
-			aai(target)[2] = ((float*)v2)[1];
-			aai(target)[3] = ((float*)v2)[2];
+			Vector4Data(target)[1] = ((float*)v2)[0];
+			Vector4Data(target)[2] = ((float*)v2)[1];
+			Vector4Data(target)[3] = ((float*)v2)[2];
 
 			return target;
 		}
 
 		public unsafe static mi.math.Vector4* SetVector4FromVector3AndFloat(mi.math.Vector4* target, mi.math.Vector3* v1, float v2)
 		{
-			*aai(target) = ((float*)v1)[0];
-			aai(target)[1] = ((float*)v1)[1];
-			aai(target)[2] = ((float*)v1)[2];
-			aai(target)[3] = v2;
+			*Vector4Data(target) = ((float*)v1)[0];
+			Vector4Data(target)[1] = ((float*)v1)[1];
+			Vector4Data(target)[2] = ((float*)v1)[2];
+			Vector4Data(target)[3] = v2;
 
 			return target;
 		}
@@ -1100,16 +1100,16 @@ namespace ShaderInterop
 		{
 			// The byte offset is i * 4, so i = 2 gives byte 8. Callers must keep i in 0 to 3,
 			// because no range check is made here.
-			float* result = (float*)((byte*)aai(target) + (int)(i * 4u));
+			float* result = (float*)((byte*)Vector4Data(target) + (int)(i * 4u));
 
 			return result;
 		}
 
 		public unsafe static float* GetVector4Element(mi.math.Vector4* target, uint i)
 		{
-			// The addressing is the same as GetVector4Component, but the base comes from beg
-			// instead of aai.
-			float* result = (float*)((byte*)beg(target) + (int)(i * 4u));
+			// The addressing is the same as GetVector4Component, but the base comes from ReadVector4Data
+			// instead of Vector4Data.
+			float* result = (float*)((byte*)ReadVector4Data(target) + (int)(i * 4u));
 
 			return result;
 		}
