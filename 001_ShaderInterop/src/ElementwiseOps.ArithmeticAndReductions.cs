@@ -14,7 +14,7 @@ namespace ShaderInterop
             {
                 // The bound 2 must match the component count of Int2. A larger bound would reach
                 // memory past the struct through the element accessor.
-                for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
+                for (uint j = 0U;(j < 2U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) + (*ElementwiseOps.ReadIntVector2Element(rhs, j));
                 }
@@ -30,7 +30,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int2* Int2AddScalar(mi.math.Int2* lhs, int rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
+                for (uint j = 0U;(j < 2U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) + (rhs);
                 }
@@ -45,7 +45,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int2* Int2Subtract(mi.math.Int2* lhs, mi.math.Int2* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
+                for (uint j = 0U;(j < 2U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) - (*ElementwiseOps.ReadIntVector2Element(rhs, j));
                 }
@@ -60,7 +60,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int2* Int2SubtractScalar(mi.math.Int2* lhs, int rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
+                for (uint j = 0U;(j < 2U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) - (rhs);
                 }
@@ -75,7 +75,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int2* Int2Multiply(mi.math.Int2* lhs, mi.math.Int2* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
+                for (uint j = 0U;(j < 2U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) * (*ElementwiseOps.ReadIntVector2Element(rhs, j));
                 }
@@ -90,7 +90,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int2* Int2MultiplyScalar(mi.math.Int2* v, int s)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
+                for (uint j = 0U;(j < 2U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector2Element(v, j) = *ElementwiseOps.IntVector2Element(v, j) * (s);
                 }
@@ -109,7 +109,7 @@ namespace ShaderInterop
             {
                 // Components are processed in ascending order. If component 1 of rhs is zero,
                 // component 0 of lhs has already been divided when the exception is thrown.
-                for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
+                for (uint j = 0U;(j < 2U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector2Element(lhs, j) = *ElementwiseOps.IntVector2Element(lhs, j) / (*ElementwiseOps.ReadIntVector2Element(rhs, j));
                 }
@@ -124,7 +124,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int2* Int2DivideScalar(mi.math.Int2* v, int s)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(2));j = j + 1)
+                for (uint j = 0U;(j < 2U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector2Element(v, j) = *ElementwiseOps.IntVector2Element(v, j) / (s);
                 }
@@ -140,7 +140,7 @@ namespace ShaderInterop
         {
             {
                 // The bound 3 must equal the component count of Int3.
-                for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
+                for (uint j = 0U;(j < 3U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) + (*ElementwiseOps.ReadIntVector3Element(rhs, j));
                 }
@@ -155,7 +155,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int3* Int3AddScalar(mi.math.Int3* lhs, int rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
+                for (uint j = 0U;(j < 3U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) + (rhs);
                 }
@@ -169,7 +169,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int3* Int3Subtract(mi.math.Int3* lhs, mi.math.Int3* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
+                for (uint j = 0U;(j < 3U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) - (*ElementwiseOps.ReadIntVector3Element(rhs, j));
                 }
@@ -183,7 +183,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int3* Int3SubtractScalar(mi.math.Int3* lhs, int rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
+                for (uint j = 0U;(j < 3U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) - (rhs);
                 }
@@ -197,7 +197,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int3* Int3Multiply(mi.math.Int3* lhs, mi.math.Int3* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
+                for (uint j = 0U;(j < 3U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) * (*ElementwiseOps.ReadIntVector3Element(rhs, j));
                 }
@@ -211,7 +211,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int3* Int3MultiplyScalar(mi.math.Int3* v, int s)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
+                for (uint j = 0U;(j < 3U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector3Element(v, j) = *ElementwiseOps.IntVector3Element(v, j) * (s);
                 }
@@ -226,7 +226,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int3* Int3Divide(mi.math.Int3* lhs, mi.math.Int3* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
+                for (uint j = 0U;(j < 3U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector3Element(lhs, j) = *ElementwiseOps.IntVector3Element(lhs, j) / (*ElementwiseOps.ReadIntVector3Element(rhs, j));
                 }
@@ -240,7 +240,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int3* Int3DivideScalar(mi.math.Int3* v, int s)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(3));j = j + 1)
+                for (uint j = 0U;(j < 3U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector3Element(v, j) = *ElementwiseOps.IntVector3Element(v, j) / (s);
                 }
@@ -256,7 +256,7 @@ namespace ShaderInterop
         {
             {
                 // The bound 4 must equal the component count of Int4.
-                for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
+                for (uint j = 0U;(j < 4U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) + (*ElementwiseOps.ReadIntVector4Element(rhs, j));
                 }
@@ -270,7 +270,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int4* Int4AddScalar(mi.math.Int4* lhs, int rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
+                for (uint j = 0U;(j < 4U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) + (rhs);
                 }
@@ -284,7 +284,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int4* Int4Subtract(mi.math.Int4* lhs, mi.math.Int4* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
+                for (uint j = 0U;(j < 4U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) - (*ElementwiseOps.ReadIntVector4Element(rhs, j));
                 }
@@ -298,7 +298,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int4* Int4SubtractScalar(mi.math.Int4* lhs, int rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
+                for (uint j = 0U;(j < 4U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) - (rhs);
                 }
@@ -312,7 +312,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int4* Int4Multiply(mi.math.Int4* lhs, mi.math.Int4* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
+                for (uint j = 0U;(j < 4U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) * (*ElementwiseOps.ReadIntVector4Element(rhs, j));
                 }
@@ -326,7 +326,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int4* Int4MultiplyScalar(mi.math.Int4* v, int s)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
+                for (uint j = 0U;(j < 4U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector4Element(v, j) = *ElementwiseOps.IntVector4Element(v, j) * (s);
                 }
@@ -341,7 +341,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int4* Int4Divide(mi.math.Int4* lhs, mi.math.Int4* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
+                for (uint j = 0U;(j < 4U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector4Element(lhs, j) = *ElementwiseOps.IntVector4Element(lhs, j) / (*ElementwiseOps.ReadIntVector4Element(rhs, j));
                 }
@@ -355,7 +355,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Int4* Int4DivideScalar(mi.math.Int4* v, int s)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
+                for (uint j = 0U;(j < 4U);j = j + 1)
                 {
                     *ElementwiseOps.IntVector4Element(v, j) = *ElementwiseOps.IntVector4Element(v, j) / (s);
                 }
@@ -373,7 +373,7 @@ namespace ShaderInterop
                 // Element j is at byte offset j * 4 from the start of the data, so element 3 is at
                 // byte 12. Float2x2ElementAt must use the same flat order for rhs, or mismatched
                 // elements would be added.
-                for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
+                for (uint j = 0U;(j < 4U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4)))) + (ElementwiseOps.Float2x2ElementAt(rhs, j)));
                 }
@@ -391,9 +391,9 @@ namespace ShaderInterop
             {
                 // The outer bound is the row count and the inner bound is the column count. Both
                 // must match Float2x2.
-                for (uint r = (uint)(0);(r < (uint)(2));r = r + 1)
+                for (uint r = 0U;(r < 2U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(2));c = c + 1)
+                    for (uint c = 0U;(c < 2U);c = c + 1)
                     {
                         *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c)) + (f));
                     }
@@ -408,7 +408,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float2x2* Float2x2Subtract(mi.math.Float2x2* lhs, mi.math.Float2x2* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(4));j = j + 1)
+                for (uint j = 0U;(j < 4U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4)))) - (ElementwiseOps.Float2x2ElementAt(rhs, j)));
                 }
@@ -422,9 +422,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float2x2* Float2x2SubtractScalar(mi.math.Float2x2* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(2));r = r + 1)
+                for (uint r = 0U;(r < 2U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(2));c = c + 1)
+                    for (uint c = 0U;(c < 2U);c = c + 1)
                     {
                         *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c)) - (f));
                     }
@@ -441,7 +441,7 @@ namespace ShaderInterop
             {
                 // The bound 6 is rows times columns. Changing the matrix shape requires changing
                 // it here and in the element accessor.
-                for (uint j = (uint)(0);(j < (uint)(6));j = j + 1)
+                for (uint j = 0U;(j < 6U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Float2x3Data((mi.math.Float2x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float2x3Data((mi.math.Float2x3*)lhs)) + (j * 4)))) + (ElementwiseOps.Float2x3ElementAt(rhs, j)));
                 }
@@ -457,9 +457,9 @@ namespace ShaderInterop
         {
             {
                 // 2 rows, each visited with the 3-column inner loop.
-                for (uint r = (uint)(0);(r < (uint)(2));r = r + 1)
+                for (uint r = 0U;(r < 2U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(3));c = c + 1)
+                    for (uint c = 0U;(c < 3U);c = c + 1)
                     {
                         *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c)) + (f));
                     }
@@ -474,7 +474,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float2x3* Float2x3Subtract(mi.math.Float2x3* lhs, mi.math.Float2x3* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(6));j = j + 1)
+                for (uint j = 0U;(j < 6U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Float2x3Data((mi.math.Float2x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float2x3Data((mi.math.Float2x3*)lhs)) + (j * 4)))) - (ElementwiseOps.Float2x3ElementAt(rhs, j)));
                 }
@@ -488,9 +488,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float2x3* Float2x3SubtractScalar(mi.math.Float2x3* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(2));r = r + 1)
+                for (uint r = 0U;(r < 2U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(3));c = c + 1)
+                    for (uint c = 0U;(c < 3U);c = c + 1)
                     {
                         *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c)) - (f));
                     }
@@ -506,7 +506,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float3x2* Float3x2Add(mi.math.Float3x2* lhs, mi.math.Float3x2* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(6));j = j + 1)
+                for (uint j = 0U;(j < 6U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Float3x2Data((mi.math.Float3x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float3x2Data((mi.math.Float3x2*)lhs)) + (j * 4)))) + (ElementwiseOps.Float3x2ElementAt(rhs, j)));
                 }
@@ -521,9 +521,9 @@ namespace ShaderInterop
         {
             {
                 // 3 rows with a 2-column inner loop, matching Float3x2.
-                for (uint r = (uint)(0);(r < (uint)(3));r = r + 1)
+                for (uint r = 0U;(r < 3U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(2));c = c + 1)
+                    for (uint c = 0U;(c < 2U);c = c + 1)
                     {
                         *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c)) + (f));
                     }
@@ -538,7 +538,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float3x2* Float3x2Subtract(mi.math.Float3x2* lhs, mi.math.Float3x2* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(6));j = j + 1)
+                for (uint j = 0U;(j < 6U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Float3x2Data((mi.math.Float3x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float3x2Data((mi.math.Float3x2*)lhs)) + (j * 4)))) - (ElementwiseOps.Float3x2ElementAt(rhs, j)));
                 }
@@ -552,9 +552,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float3x2* Float3x2SubtractScalar(mi.math.Float3x2* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(3));r = r + 1)
+                for (uint r = 0U;(r < 3U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(2));c = c + 1)
+                    for (uint c = 0U;(c < 2U);c = c + 1)
                     {
                         *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c)) - (f));
                     }
@@ -569,7 +569,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float3x3* Float3x3Add(mi.math.Float3x3* lhs, mi.math.Float3x3* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(9));j = j + 1)
+                for (uint j = 0U;(j < 9U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4)))) + (ElementwiseOps.Float3x3ElementAt(rhs, j)));
                 }
@@ -583,9 +583,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float3x3* Float3x3AddScalar(mi.math.Float3x3* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(3));r = r + 1)
+                for (uint r = 0U;(r < 3U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(3));c = c + 1)
+                    for (uint c = 0U;(c < 3U);c = c + 1)
                     {
                         *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c)) + (f));
                     }
@@ -600,7 +600,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float3x3* Float3x3Subtract(mi.math.Float3x3* lhs, mi.math.Float3x3* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(9));j = j + 1)
+                for (uint j = 0U;(j < 9U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4)))) - (ElementwiseOps.Float3x3ElementAt(rhs, j)));
                 }
@@ -614,9 +614,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float3x3* Float3x3SubtractScalar(mi.math.Float3x3* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(3));r = r + 1)
+                for (uint r = 0U;(r < 3U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(3));c = c + 1)
+                    for (uint c = 0U;(c < 3U);c = c + 1)
                     {
                         *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c)) - (f));
                     }
@@ -631,7 +631,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float2x4* Float2x4Add(mi.math.Float2x4* lhs, mi.math.Float2x4* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(8));j = j + 1)
+                for (uint j = 0U;(j < 8U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Float2x4Data((mi.math.Float2x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float2x4Data((mi.math.Float2x4*)lhs)) + (j * 4)))) + (ElementwiseOps.Float2x4ElementAt(rhs, j)));
                 }
@@ -646,9 +646,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float2x4* Float2x4AddScalar(mi.math.Float2x4* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(2));r = r + 1)
+                for (uint r = 0U;(r < 2U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(4));c = c + 1)
+                    for (uint c = 0U;(c < 4U);c = c + 1)
                     {
                         *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c)) + (f));
                     }
@@ -663,7 +663,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float2x4* Float2x4Subtract(mi.math.Float2x4* lhs, mi.math.Float2x4* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(8));j = j + 1)
+                for (uint j = 0U;(j < 8U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Float2x4Data((mi.math.Float2x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float2x4Data((mi.math.Float2x4*)lhs)) + (j * 4)))) - (ElementwiseOps.Float2x4ElementAt(rhs, j)));
                 }
@@ -677,9 +677,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float2x4* Float2x4SubtractScalar(mi.math.Float2x4* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(2));r = r + 1)
+                for (uint r = 0U;(r < 2U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(4));c = c + 1)
+                    for (uint c = 0U;(c < 4U);c = c + 1)
                     {
                         *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c)) - (f));
                     }
@@ -694,7 +694,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x2* Float4x2Add(mi.math.Float4x2* lhs, mi.math.Float4x2* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(8));j = j + 1)
+                for (uint j = 0U;(j < 8U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x2ElementAt(rhs, j)));
                 }
@@ -708,9 +708,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x2* Float4x2AddScalar(mi.math.Float4x2* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(4));r = r + 1)
+                for (uint r = 0U;(r < 4U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(2));c = c + 1)
+                    for (uint c = 0U;(c < 2U);c = c + 1)
                     {
                         *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c)) + (f));
                     }
@@ -725,7 +725,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x2* Float4x2Subtract(mi.math.Float4x2* lhs, mi.math.Float4x2* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(8));j = j + 1)
+                for (uint j = 0U;(j < 8U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x2ElementAt(rhs, j)));
                 }
@@ -739,9 +739,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x2* Float4x2SubtractScalar(mi.math.Float4x2* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(4));r = r + 1)
+                for (uint r = 0U;(r < 4U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(2));c = c + 1)
+                    for (uint c = 0U;(c < 2U);c = c + 1)
                     {
                         *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c)) - (f));
                     }
@@ -756,7 +756,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float3x4* Float3x4Add(mi.math.Float3x4* lhs, mi.math.Float3x4* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(12));j = j + 1)
+                for (uint j = 0U;(j < 12U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4)))) + (ElementwiseOps.Float3x4ElementAt(rhs, j)));
                 }
@@ -773,9 +773,9 @@ namespace ShaderInterop
             {
                 // The row bound is 3, not 4. This loop must not be widened to match the accessor's
                 // name.
-                for (uint r = (uint)(0);(r < (uint)(3));r = r + 1)
+                for (uint r = 0U;(r < 3U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(4));c = c + 1)
+                    for (uint c = 0U;(c < 4U);c = c + 1)
                     {
                         *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c)) + (f));
                     }
@@ -790,7 +790,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float3x4* Float3x4Subtract(mi.math.Float3x4* lhs, mi.math.Float3x4* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(12));j = j + 1)
+                for (uint j = 0U;(j < 12U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4)))) - (ElementwiseOps.Float3x4ElementAt(rhs, j)));
                 }
@@ -804,9 +804,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float3x4* Float3x4SubtractScalar(mi.math.Float3x4* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(3));r = r + 1)
+                for (uint r = 0U;(r < 3U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(4));c = c + 1)
+                    for (uint c = 0U;(c < 4U);c = c + 1)
                     {
                         *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c)) - (f));
                     }
@@ -821,7 +821,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x3* Float4x3Add(mi.math.Float4x3* lhs, mi.math.Float4x3* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(12));j = j + 1)
+                for (uint j = 0U;(j < 12U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x3ElementAt(rhs, j)));
                 }
@@ -835,9 +835,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x3* Float4x3AddScalar(mi.math.Float4x3* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(4));r = r + 1)
+                for (uint r = 0U;(r < 4U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(3));c = c + 1)
+                    for (uint c = 0U;(c < 3U);c = c + 1)
                     {
                         *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c)) + (f));
                     }
@@ -852,7 +852,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x3* Float4x3Subtract(mi.math.Float4x3* lhs, mi.math.Float4x3* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(12));j = j + 1)
+                for (uint j = 0U;(j < 12U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x3ElementAt(rhs, j)));
                 }
@@ -866,9 +866,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x3* Float4x3SubtractScalar(mi.math.Float4x3* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(4));r = r + 1)
+                for (uint r = 0U;(r < 4U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(3));c = c + 1)
+                    for (uint c = 0U;(c < 3U);c = c + 1)
                     {
                         *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c)) - (f));
                     }
@@ -884,7 +884,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x4* Float4x4Add(mi.math.Float4x4* lhs, mi.math.Float4x4* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(16));j = j + 1)
+                for (uint j = 0U;(j < 16U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x4ElementAt(rhs, j)));
                 }
@@ -898,9 +898,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x4* Float4x4AddScalar(mi.math.Float4x4* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(4));r = r + 1)
+                for (uint r = 0U;(r < 4U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(4));c = c + 1)
+                    for (uint c = 0U;(c < 4U);c = c + 1)
                     {
                         *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c)) + (f));
                     }
@@ -915,7 +915,7 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x4* Float4x4Subtract(mi.math.Float4x4* lhs, mi.math.Float4x4* rhs)
         {
             {
-                for (uint j = (uint)(0);(j < (uint)(16));j = j + 1)
+                for (uint j = 0U;(j < 16U);j = j + 1)
                 {
                     *((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x4ElementAt(rhs, j)));
                 }
@@ -929,9 +929,9 @@ namespace ShaderInterop
         public static unsafe mi.math.Float4x4* Float4x4SubtractScalar(mi.math.Float4x4* m, float f)
         {
             {
-                for (uint r = (uint)(0);(r < (uint)(4));r = r + 1)
+                for (uint r = 0U;(r < 4U);r = r + 1)
                 {
-                    for (uint c = (uint)(0);(c < (uint)(4));c = c + 1)
+                    for (uint c = 0U;(c < 4U);c = c + 1)
                     {
                         *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c)) - (f));
                     }
@@ -950,9 +950,9 @@ namespace ShaderInterop
             {
                 // The loop has no condition. The explicit break at the component count is its only
                 // normal exit.
-                for (uint j = (uint)(0);;j = j + 1)
+                for (uint j = 0U;;j = j + 1)
                 {
-                    if (j == (uint)(2))
+                    if (j == 2U)
                     {
                         break;
                     }
@@ -961,11 +961,11 @@ namespace ShaderInterop
                     // true.
                     if (ElementwiseOps.IsTrue(*ElementwiseOps.ReadVector2Element(v, j)) == false)
                     {
-                        return (bool)(false);
+                        return false;
                     }
                 }
             }
-            return (bool)(true);
+            return true;
         }
 
         /// <summary>
@@ -975,20 +975,20 @@ namespace ShaderInterop
         public static unsafe bool Bool3All(mi.math.Vector3* v)
         {
             {
-                for (uint j = (uint)(0);;j = j + 1)
+                for (uint j = 0U;;j = j + 1)
                 {
-                    if (j == (uint)(3))
+                    if (j == 3U)
                     {
                         break;
                     }
                     // Stops at the first component that is not true.
                     if (ElementwiseOps.IsTrue(*ElementwiseOps.ReadVector3Element(v, j)) == false)
                     {
-                        return (bool)(false);
+                        return false;
                     }
                 }
             }
-            return (bool)(true);
+            return true;
         }
 
         /// <summary>
@@ -998,9 +998,9 @@ namespace ShaderInterop
         public static unsafe bool Bool4All(mi.math.Vector4* v)
         {
             {
-                for (uint j = (uint)(0);;j = j + 1)
+                for (uint j = 0U;;j = j + 1)
                 {
-                    if (j == (uint)(4))
+                    if (j == 4U)
                     {
                         break;
                     }
@@ -1008,11 +1008,11 @@ namespace ShaderInterop
                     // used by the matrix rows.
                     if (ElementwiseOps.IsTrue(*ElementwiseOps.GetVector4Element(v, j)) == false)
                     {
-                        return (bool)(false);
+                        return false;
                     }
                 }
             }
-            return (bool)(true);
+            return true;
         }
 
         /// <summary>
@@ -1023,20 +1023,20 @@ namespace ShaderInterop
         public static unsafe bool Int2All(mi.math.Int2* v)
         {
             {
-                for (uint j = (uint)(0);;j = j + 1)
+                for (uint j = 0U;;j = j + 1)
                 {
-                    if (j == (uint)(2))
+                    if (j == 2U)
                     {
                         break;
                     }
                     // Short-circuits on the first int that IsTrue rejects.
                     if (ElementwiseOps.IsTrue(*ElementwiseOps.ReadIntVector2Element(v, j)) == false)
                     {
-                        return (bool)(false);
+                        return false;
                     }
                 }
             }
-            return (bool)(true);
+            return true;
         }
 
         /// <summary>
@@ -1046,19 +1046,19 @@ namespace ShaderInterop
         public static unsafe bool Int3All(mi.math.Int3* v)
         {
             {
-                for (uint j = (uint)(0);;j = j + 1)
+                for (uint j = 0U;;j = j + 1)
                 {
-                    if (j == (uint)(3))
+                    if (j == 3U)
                     {
                         break;
                     }
                     if (ElementwiseOps.IsTrue(*ElementwiseOps.ReadIntVector3Element(v, j)) == false)
                     {
-                        return (bool)(false);
+                        return false;
                     }
                 }
             }
-            return (bool)(true);
+            return true;
         }
 
         /// <summary>
@@ -1068,9 +1068,9 @@ namespace ShaderInterop
         public static unsafe bool Int4All(mi.math.Int4* v)
         {
             {
-                for (uint j = (uint)(0);;j = j + 1)
+                for (uint j = 0U;;j = j + 1)
                 {
-                    if (j == (uint)(4))
+                    if (j == 4U)
                     {
                         break;
                     }
@@ -1078,11 +1078,11 @@ namespace ShaderInterop
                     // components 1 to 3 are never read.
                     if (ElementwiseOps.IsTrue(*ElementwiseOps.ReadIntVector4Element(v, j)) == false)
                     {
-                        return (bool)(false);
+                        return false;
                     }
                 }
             }
-            return (bool)(true);
+            return true;
         }
 
     }

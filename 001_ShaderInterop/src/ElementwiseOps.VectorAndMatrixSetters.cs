@@ -51,8 +51,7 @@ namespace ShaderInterop
 			{
 				*Vector3Element(vector, i) = *ReadVector3Element(other, i);
 			}
-			mi.math.Vector3* result = vector;
-			return result;
+			return vector;
 		}
 		public unsafe static mi.math.Vector3* AssignVector3(mi.math.Vector3* vector, float s)
 		{
@@ -60,8 +59,7 @@ namespace ShaderInterop
 			{
 				*Vector3Element(vector, i) = s;
 			}
-			mi.math.Vector3* result = vector;
-			return result;
+			return vector;
 		}
 		/// <summary>
 		/// Float elements are 4 bytes apart with no padding, so element i starts at byte i * 4;
@@ -70,13 +68,11 @@ namespace ShaderInterop
 		/// </summary>
 		public unsafe static float* Vector3Element(mi.math.Vector3* vector, uint i)
 		{
-			float* result = (float*)((byte*)Vector3Data(vector) + (i * 4U));
-			return result;
+			return (float*)((byte*)Vector3Data(vector) + (i * 4U));
 		}
 		public unsafe static float* ReadVector3Element(mi.math.Vector3* vector, uint i)
 		{
-			float* result = (float*)((byte*)ReadVector3Data(vector) + (i * 4U));
-			return result;
+			return (float*)((byte*)ReadVector3Data(vector) + (i * 4U));
 		}
 		/// <summary>
 		/// This overload writes nothing; the memory keeps whatever it held, and the same pointer
@@ -106,8 +102,7 @@ namespace ShaderInterop
 			{
 				*Vector2Element(vector, i) = *ReadVector2Element(other, i);
 			}
-			mi.math.Vector2* result = vector;
-			return result;
+			return vector;
 		}
 		public unsafe static mi.math.Vector2* AssignVector2(mi.math.Vector2* vector, float s)
 		{
@@ -115,23 +110,20 @@ namespace ShaderInterop
 			{
 				*Vector2Element(vector, i) = s;
 			}
-			mi.math.Vector2* result = vector;
-			return result;
+			return vector;
 		}
 		/// <summary>
 		/// Element i starts at byte i * 4, and i must stay below 2.
 		/// </summary>
 		public unsafe static float* Vector2Element(mi.math.Vector2* vector, uint i)
 		{
-			float* result = (float*)((byte*)Vector2Data(vector) + (i * 4U));
-			return result;
+			return (float*)((byte*)Vector2Data(vector) + (i * 4U));
 		}
 		public unsafe static mi.math.Vector2* Matrix2x2Row(mi.math.Float2x2* matrix, uint row)
 		{
 			// Each row is two floats, 8 bytes, so row 1 starts at byte 8, where m2 is written in
 			// the flat overload.
-			mi.math.Vector2* result = (mi.math.Vector2*)((byte*)Matrix2x2Data(matrix) + (row * 2U * 4U));
-			return result;
+			return (mi.math.Vector2*)((byte*)Matrix2x2Data(matrix) + (row * 2U * 4U));
 		}
 		/// <summary>
 		/// This writes nothing, so the matrix keeps its prior contents.
@@ -166,8 +158,7 @@ namespace ShaderInterop
 		{
 			// Rows hold three packed floats, 12 bytes each, so row r starts at byte r * 12; row 2
 			// starts at byte 24. Nothing checks row, so it must stay below 3.
-			mi.math.Vector3* result = (mi.math.Vector3*)((byte*)Matrix3x3Data(matrix) + (row * 3U * 4U));
-			return result;
+			return (mi.math.Vector3*)((byte*)Matrix3x3Data(matrix) + (row * 3U * 4U));
 		}
 		public unsafe static mi.math.Float3x3* SetMatrix3x3(mi.math.Float3x3* matrix)
 		{
@@ -204,8 +195,7 @@ namespace ShaderInterop
 		{
 			// Each row is four floats, 16 bytes, so row 3 starts at byte 48 and the 16 values fill
 			// bytes 0 to 63.
-			mi.math.Vector4* result = (mi.math.Vector4*)((byte*)Matrix4x4Data(matrix) + (row * 4U * 4U));
-			return result;
+			return (mi.math.Vector4*)((byte*)Matrix4x4Data(matrix) + (row * 4U * 4U));
 		}
 		public unsafe static mi.math.Float4x4* SetMatrix4x4(mi.math.Float4x4* matrix)
 		{
@@ -338,8 +328,7 @@ namespace ShaderInterop
 			{
 				*(byte*)BoolVector4Element(vector, i) = *(byte*)ReadBoolVector4Element(other, i);
 			}
-			mi.math.BoolVector4* result = vector;
-			return result;
+			return vector;
 		}
 		public unsafe static mi.math.BoolVector4* AssignBoolVector4(mi.math.BoolVector4* vector, [MarshalAs(UnmanagedType.U1)] bool s)
 		{
@@ -347,8 +336,7 @@ namespace ShaderInterop
 			{
 				*BoolVector4Element(vector, i) = s;
 			}
-			mi.math.BoolVector4* result = vector;
-			return result;
+			return vector;
 		}
 		/// <summary>
 		/// Bool elements are one byte each, so element i sits at byte i with no scaling; element 3
@@ -356,8 +344,7 @@ namespace ShaderInterop
 		/// </summary>
 		public unsafe static bool* BoolVector4Element(mi.math.BoolVector4* vector, uint i)
 		{
-			bool* result = (bool*)((byte*)BoolVector4Data(vector) + i);
-			return result;
+			return (bool*)((byte*)BoolVector4Data(vector) + i);
 		}
 		public unsafe static mi.math.BoolVector2* SetBoolVector2(mi.math.BoolVector2* vector)
 		{
@@ -387,8 +374,7 @@ namespace ShaderInterop
 			{
 				*(byte*)BoolVector2Element(vector, i) = *(byte*)ReadBoolVector2Element(other, i);
 			}
-			mi.math.BoolVector2* result = vector;
-			return result;
+			return vector;
 		}
 		public unsafe static mi.math.BoolVector2* AssignBoolVector2(mi.math.BoolVector2* vector, [MarshalAs(UnmanagedType.U1)] bool s)
 		{
@@ -396,13 +382,11 @@ namespace ShaderInterop
 			{
 				*BoolVector2Element(vector, i) = s;
 			}
-			mi.math.BoolVector2* result = vector;
-			return result;
+			return vector;
 		}
 		public unsafe static bool* BoolVector2Element(mi.math.BoolVector2* vector, uint i)
 		{
-			bool* result = (bool*)((byte*)BoolVector2Data(vector) + i);
-			return result;
+			return (bool*)((byte*)BoolVector2Data(vector) + i);
 		}
 		public unsafe static mi.math.BoolVector3* SetBoolVector3(mi.math.BoolVector3* vector)
 		{
@@ -447,8 +431,7 @@ namespace ShaderInterop
 			{
 				*(byte*)BoolVector3Element(vector, i) = *(byte*)ReadBoolVector3Element(other, i);
 			}
-			mi.math.BoolVector3* result = vector;
-			return result;
+			return vector;
 		}
 		public unsafe static mi.math.BoolVector3* AssignBoolVector3(mi.math.BoolVector3* vector, [MarshalAs(UnmanagedType.U1)] bool s)
 		{
@@ -456,13 +439,11 @@ namespace ShaderInterop
 			{
 				*BoolVector3Element(vector, i) = s;
 			}
-			mi.math.BoolVector3* result = vector;
-			return result;
+			return vector;
 		}
 		public unsafe static bool* BoolVector3Element(mi.math.BoolVector3* vector, uint i)
 		{
-			bool* result = (bool*)((byte*)BoolVector3Data(vector) + i);
-			return result;
+			return (bool*)((byte*)BoolVector3Data(vector) + i);
 		}
 		/// <summary>
 		/// This writes nothing; the ints keep their prior values.
@@ -491,8 +472,7 @@ namespace ShaderInterop
 			{
 				*IntVector2Element(vector, i) = *ReadIntVector2Element(other, i);
 			}
-			mi.math.Int2* result = vector;
-			return result;
+			return vector;
 		}
 		public unsafe static mi.math.Int2* AssignIntVector2(mi.math.Int2* vector, int s)
 		{
@@ -500,8 +480,7 @@ namespace ShaderInterop
 			{
 				*IntVector2Element(vector, i) = s;
 			}
-			mi.math.Int2* result = vector;
-			return result;
+			return vector;
 		}
 		/// <summary>
 		/// Ints are 4 bytes apart, so element i starts at byte i * 4. Nothing checks i, so it must
@@ -509,8 +488,7 @@ namespace ShaderInterop
 		/// </summary>
 		public unsafe static int* IntVector2Element(mi.math.Int2* vector, uint i)
 		{
-			int* result = (int*)((byte*)IntVector2Data(vector) + (i * 4U));
-			return result;
+			return (int*)((byte*)IntVector2Data(vector) + (i * 4U));
 		}
 		public unsafe static mi.math.Int3* SetIntVector3(mi.math.Int3* vector)
 		{
@@ -554,8 +532,7 @@ namespace ShaderInterop
 			{
 				*IntVector3Element(vector, i) = *ReadIntVector3Element(other, i);
 			}
-			mi.math.Int3* result = vector;
-			return result;
+			return vector;
 		}
 		public unsafe static mi.math.Int3* AssignIntVector3(mi.math.Int3* vector, int s)
 		{
@@ -563,16 +540,14 @@ namespace ShaderInterop
 			{
 				*IntVector3Element(vector, i) = s;
 			}
-			mi.math.Int3* result = vector;
-			return result;
+			return vector;
 		}
 		/// <summary>
 		/// Int element i starts at byte i * 4, and i must stay below 3.
 		/// </summary>
 		public unsafe static int* IntVector3Element(mi.math.Int3* vector, uint i)
 		{
-			int* result = (int*)((byte*)IntVector3Data(vector) + (i * 4U));
-			return result;
+			return (int*)((byte*)IntVector3Data(vector) + (i * 4U));
 		}
 		public unsafe static mi.math.Int4* SetIntVector4(mi.math.Int4* vector)
 		{
@@ -657,8 +632,7 @@ namespace ShaderInterop
 			{
 				*IntVector4Element(vector, i) = *ReadIntVector4Element(other, i);
 			}
-			mi.math.Int4* result = vector;
-			return result;
+			return vector;
 		}
 		public unsafe static mi.math.Int4* AssignIntVector4(mi.math.Int4* vector, int s)
 		{
@@ -666,23 +640,20 @@ namespace ShaderInterop
 			{
 				*IntVector4Element(vector, i) = s;
 			}
-			mi.math.Int4* result = vector;
-			return result;
+			return vector;
 		}
 		/// <summary>
 		/// Int element i starts at byte i * 4, and i must stay below 4.
 		/// </summary>
 		public unsafe static int* IntVector4Element(mi.math.Int4* vector, uint i)
 		{
-			int* result = (int*)((byte*)IntVector4Data(vector) + (i * 4U));
-			return result;
+			return (int*)((byte*)IntVector4Data(vector) + (i * 4U));
 		}
 		public unsafe static mi.math.Vector3* Matrix4x3Row(mi.math.Float4x3* matrix, uint row)
 		{
 			// The rows here have three floats as in Matrix3x3Row, so row 3 of this matrix starts
 			// at byte 36 and ends at byte 48. The row must stay below 4.
-			mi.math.Vector3* result = (mi.math.Vector3*)((byte*)Matrix4x3Data(matrix) + (row * 3U * 4U));
-			return result;
+			return (mi.math.Vector3*)((byte*)Matrix4x3Data(matrix) + (row * 3U * 4U));
 		}
 		public unsafe static mi.math.Float4x3* SetMatrix4x3(mi.math.Float4x3* matrix)
 		{
@@ -722,8 +693,7 @@ namespace ShaderInterop
 		public unsafe static mi.math.Vector2* Matrix4x2Row(mi.math.Float4x2* matrix, uint row)
 		{
 			// Each row is two floats, 8 bytes; row 3 starts at byte 24.
-			mi.math.Vector2* result = (mi.math.Vector2*)((byte*)Matrix4x2Data(matrix) + (row * 2U * 4U));
-			return result;
+			return (mi.math.Vector2*)((byte*)Matrix4x2Data(matrix) + (row * 2U * 4U));
 		}
 		public unsafe static mi.math.Float4x2* SetMatrix4x2(mi.math.Float4x2* matrix)
 		{
@@ -759,8 +729,7 @@ namespace ShaderInterop
 		{
 			// This takes a Float3x4 but steps 16 bytes per row, four floats each; row 2 starts at
 			// byte 32. Only rows 0 to 2 fit a three-row buffer, and the row index is not checked.
-			mi.math.Vector4* result = (mi.math.Vector4*)((byte*)Matrix4x4AltData(matrix) + (row * 4U * 4U));
-			return result;
+			return (mi.math.Vector4*)((byte*)Matrix4x4AltData(matrix) + (row * 4U * 4U));
 		}
 		public unsafe static mi.math.Float3x4* SetMatrix4x4Alt(mi.math.Float3x4* matrix)
 		{

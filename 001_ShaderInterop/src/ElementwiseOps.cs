@@ -9,66 +9,50 @@ namespace ShaderInterop
 			// All three channel values are computed before SetSpectrum writes target, so target may be the
 			// same spectrum as a or b.
 			SetSpectrum(target, Multiply(*ReadSpectrumChannel(a, 0u), *ReadSpectrumChannel(b, 0u)), Multiply(*ReadSpectrumChannel(a, 1u), *ReadSpectrumChannel(b, 1u)), Multiply(*ReadSpectrumChannel(a, 2u), *ReadSpectrumChannel(b, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* ScaleSpectrum(mi.math.Spectrum* target, mi.math.Spectrum* a, float b)
 		{
 			// The single scalar b is applied to each of the three channels.
 			SetSpectrum(target, Multiply(*ReadSpectrumChannel(a, 0u), b), Multiply(*ReadSpectrumChannel(a, 1u), b), Multiply(*ReadSpectrumChannel(a, 2u), b));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRa(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
 			SetSpectrum(target, ra(*ReadSpectrumChannel(c, 0u)), ra(*ReadSpectrumChannel(c, 1u)), ra(*ReadSpectrumChannel(c, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRb(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
 			SetSpectrum(target, rb(*ReadSpectrumChannel(c, 0u)), rb(*ReadSpectrumChannel(c, 1u)), rb(*ReadSpectrumChannel(c, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRc(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
 			SetSpectrum(target, rc(*ReadSpectrumChannel(c, 0u)), rc(*ReadSpectrumChannel(c, 1u)), rc(*ReadSpectrumChannel(c, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRd(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
 			SetSpectrum(target, rd(*ReadSpectrumChannel(c, 0u)), rd(*ReadSpectrumChannel(c, 1u)), rd(*ReadSpectrumChannel(c, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRe(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
 			SetSpectrum(target, re(*ReadSpectrumChannel(c, 0u)), re(*ReadSpectrumChannel(c, 1u)), re(*ReadSpectrumChannel(c, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRh(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
 			SetSpectrum(target, rh(*ReadSpectrumChannel(c, 0u)), rh(*ReadSpectrumChannel(c, 1u)), rh(*ReadSpectrumChannel(c, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static void ProcessSpectrumPair(mi.math.Spectrum* a, mi.math.Spectrum* s, mi.math.Spectrum* c)
@@ -85,26 +69,20 @@ namespace ShaderInterop
 			// Each channel i combines a[i], b[i] and c[i]. All values are computed before target
 			// is written.
 			SetSpectrum(target, rj(*ReadSpectrumChannel(a, 0u), *ReadSpectrumChannel(b, 0u), *ReadSpectrumChannel(c, 0u)), rj(*ReadSpectrumChannel(a, 1u), *ReadSpectrumChannel(b, 1u), *ReadSpectrumChannel(c, 1u)), rj(*ReadSpectrumChannel(a, 2u), *ReadSpectrumChannel(b, 2u), *ReadSpectrumChannel(c, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* FuseSpectraScalar(mi.math.Spectrum* target, mi.math.Spectrum* a, mi.math.Spectrum* b, float x)
 		{
 			// The same x is used for all three channels.
 			SetSpectrum(target, rj(*ReadSpectrumChannel(a, 0u), *ReadSpectrumChannel(b, 0u), x), rj(*ReadSpectrumChannel(a, 1u), *ReadSpectrumChannel(b, 1u), x), rj(*ReadSpectrumChannel(a, 2u), *ReadSpectrumChannel(b, 2u), x));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRk(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
 			SetSpectrum(target, rk(*ReadSpectrumChannel(c, 0u)), rk(*ReadSpectrumChannel(c, 1u)), rk(*ReadSpectrumChannel(c, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRl(mi.math.Spectrum* target, mi.math.Spectrum* a, mi.math.Spectrum* c)
@@ -112,33 +90,25 @@ namespace ShaderInterop
 			// This works channel by channel from a and c, and every value is evaluated before SetSpectrum
 			// writes target.
 			SetSpectrum(target, rl(*ReadSpectrumChannel(a, 0u), *ReadSpectrumChannel(c, 0u)), rl(*ReadSpectrumChannel(a, 1u), *ReadSpectrumChannel(c, 1u)), rl(*ReadSpectrumChannel(a, 2u), *ReadSpectrumChannel(c, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* MapSpectrumRm(mi.math.Spectrum* target, mi.math.Spectrum* c)
 		{
 			SetSpectrum(target, rm(*ReadSpectrumChannel(c, 0u)), rm(*ReadSpectrumChannel(c, 1u)), rm(*ReadSpectrumChannel(c, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool ConvertFloatRg(float x)
 		{
-			bool result = rg(x);
-
-			return result;
+			return rg(x);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool ConvertFloatRf(float x)
 		{
-			bool result = rf(x);
-
-			return result;
+			return rf(x);
 		}
 
 		public static int MaxInt(int a, int b)
@@ -214,18 +184,14 @@ namespace ShaderInterop
 			// The color is read as four consecutive floats at bytes 0, 4, 8 and 12. rg is applied
 			// to each to fill the four lanes in order.
 			SetBoolVector4(target, rg(*(float*)c), rg(*(float*)((byte*)c + 4)), rg(*(float*)((byte*)c + 8)), rg(*(float*)((byte*)c + 12)));
-			mi.math.BoolVector4* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.BoolVector4* SetVectorFromColorRf(mi.math.BoolVector4* target, mi.math.Color* c)
 		{
 			// This has the same four-float layout as SetVectorFromColorRg, using rf.
 			SetBoolVector4(target, rf(*(float*)c), rf(*(float*)((byte*)c + 4)), rf(*(float*)((byte*)c + 8)), rf(*(float*)((byte*)c + 12)));
-			mi.math.BoolVector4* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* MaxSpectra(mi.math.Spectrum* target, mi.math.Spectrum* lhs, mi.math.Spectrum* rhs)
@@ -233,18 +199,14 @@ namespace ShaderInterop
 			// The maximum is taken per channel 0 to 2 with MaxFloat's tie and NaN rule, so rhs
 			// wins ties.
 			SetSpectrum(target, MaxFloat(*ReadSpectrumChannel(lhs, 0u), *ReadSpectrumChannel(rhs, 0u)), MaxFloat(*ReadSpectrumChannel(lhs, 1u), *ReadSpectrumChannel(rhs, 1u)), MaxFloat(*ReadSpectrumChannel(lhs, 2u), *ReadSpectrumChannel(rhs, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static mi.math.Spectrum* MinSpectra(mi.math.Spectrum* target, mi.math.Spectrum* lhs, mi.math.Spectrum* rhs)
 		{
 			// The minimum is taken per channel 0 to 2, and rhs wins ties and NaN comparisons.
 			SetSpectrum(target, MinFloat(*ReadSpectrumChannel(lhs, 0u), *ReadSpectrumChannel(rhs, 0u)), MinFloat(*ReadSpectrumChannel(lhs, 1u), *ReadSpectrumChannel(rhs, 1u)), MinFloat(*ReadSpectrumChannel(lhs, 2u), *ReadSpectrumChannel(rhs, 2u)));
-			mi.math.Spectrum* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static MI.RDIFF.Ray_base* ResetRay(MI.RDIFF.Ray_base* target)
@@ -305,9 +267,7 @@ namespace ShaderInterop
 
 		public static float AbsDifference(float a, float b)
 		{
-			float result = abs(a - b);
-
-			return result;
+			return abs(a - b);
 		}
 
 		public static void SetGyDefault()
@@ -323,9 +283,7 @@ namespace ShaderInterop
 		public unsafe static mi.shader_v3.Framebuffer* GetFramebuffer(mi.shader_v3.Access_fb* target)
 		{
 			// The framebuffer pointer sits in the pointer-sized slot at byte 4.
-			mi.shader_v3.Framebuffer* result = *(mi.shader_v3.Framebuffer**)((byte*)target + 4);
-
-			return result;
+			return *(mi.shader_v3.Framebuffer**)((byte*)target + 4);
 		}
 
 		public static void SetFoToOne()
@@ -342,9 +300,7 @@ namespace ShaderInterop
 
 		public unsafe static mi.shader_v3.Metasl_interface* GetMetaslInterface(mi.shader_v3.Access_metasl* target)
 		{
-			mi.shader_v3.Metasl_interface* result = *(mi.shader_v3.Metasl_interface**)target;
-
-			return result;
+			return *(mi.shader_v3.Metasl_interface**)target;
 		}
 
 		public static void SetFlagBit0()
@@ -494,9 +450,7 @@ namespace ShaderInterop
 				*(int*)((byte*)target + 32) = *(int*)((byte*)other + 32);
 			}
 
-			MI.SHADER.Trace_options* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static void SetTraceOptionsDouble0(MI.SHADER.Trace_options* target, double v)
@@ -554,9 +508,7 @@ namespace ShaderInterop
 				*(float*)((byte*)target + 36) = *(float*)((byte*)other + 36);
 			}
 
-			MI.SHADER.Occlusion_options* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static void SetOcclusionDouble0(MI.SHADER.Occlusion_options* target, double v)
@@ -603,9 +555,7 @@ namespace ShaderInterop
 				*(float*)((byte*)target + 36) = *(float*)((byte*)other + 36);
 			}
 
-			MI.SHADER.Irradiance_options* result = target;
-
-			return result;
+			return target;
 		}
 
 		public unsafe static void SetIrradianceDouble0(MI.SHADER.Irradiance_options* target, double v)
@@ -640,9 +590,7 @@ namespace ShaderInterop
 
 		public unsafe static MI.SHADER.Light_sampler* GetLightSampler(MI.SHADER.Light_iterator_options* target)
 		{
-			MI.SHADER.Light_sampler* result = *(MI.SHADER.Light_sampler**)target;
-
-			return result;
+			return *(MI.SHADER.Light_sampler**)target;
 		}
 
 		public unsafe static MI.SHADER.Light_iterator_struct* ResetLightIterator(MI.SHADER.Light_iterator_struct* target)
@@ -659,45 +607,33 @@ namespace ShaderInterop
 		public unsafe static bool IsLightIteratorDone(MI.SHADER.Light_iterator* target)
 		{
 			// Any nonzero byte at offset 76 counts as true.
-			bool result = *((byte*)target + 76) != 0;
-
-			return result;
+			return *((byte*)target + 76) != 0;
 		}
 
 		public unsafe static mi.math.Vector3* GetLightIteratorPosition(MI.SHADER.Light_iterator* target)
 		{
-			mi.math.Vector3* result = (mi.math.Vector3*)((byte*)target + 8);
-
-			return result;
+			return (mi.math.Vector3*)((byte*)target + 8);
 		}
 
 		public unsafe static mi.math.Vector3* GetLightIteratorDirection(MI.SHADER.Light_iterator* target)
 		{
-			mi.math.Vector3* result = (mi.math.Vector3*)((byte*)target + 20);
-
-			return result;
+			return (mi.math.Vector3*)((byte*)target + 20);
 		}
 
 		public unsafe static float GetLightIteratorAngle(MI.SHADER.Light_iterator* target)
 		{
-			float result = *(float*)((byte*)target + 32);
-
-			return result;
+			return *(float*)((byte*)target + 32);
 		}
 
 		public unsafe static float GetLightIteratorAngleExp(MI.SHADER.Light_iterator* target)
 		{
-			float result = *(float*)((byte*)target + 36);
-
-			return result;
+			return *(float*)((byte*)target + 36);
 		}
 
 		public unsafe static uint GetLightIteratorIndex(MI.SHADER.Light_iterator* target)
 		{
 			// The int at offset 4 is reinterpreted as unsigned, so -1 reads as 4294967295.
-			uint result = (uint)(*(int*)((byte*)target + 4));
-
-			return result;
+			return (uint)(*(int*)((byte*)target + 4));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -807,16 +743,12 @@ namespace ShaderInterop
 
 		public unsafe static mi.math.Vector3* ray_get_origin(MI.RDIFF.Ray_base* ray)
 		{
-			mi.math.Vector3* result = (mi.math.Vector3*)ray;
-
-			return result;
+			return (mi.math.Vector3*)ray;
 		}
 
 		public unsafe static mi.math.Vector3* ray_get_direction(MI.RDIFF.Ray_base* ray)
 		{
-			mi.math.Vector3* result = (mi.math.Vector3*)((byte*)ray + 12);
-
-			return result;
+			return (mi.math.Vector3*)((byte*)ray + 12);
 		}
 
 		public unsafe static void DeinitTextureInfoAccess(MI.SHADER.Texture_info_access* target)
@@ -900,9 +832,7 @@ namespace ShaderInterop
 		public unsafe static uint mr_gather_output_get_n_output_vars(MI.SHADER.Mr_gather_output* gather_output)
 		{
 			// The first int is reinterpreted as unsigned, like the iterator index.
-			uint result = (uint)(*(int*)gather_output);
-
-			return result;
+			return (uint)(*(int*)gather_output);
 		}
 
 		public unsafe static void mr_gather_output_set_gathered_true(MI.SHADER.Mr_gather_output* gather_output)
@@ -1100,18 +1030,14 @@ namespace ShaderInterop
 		{
 			// The byte offset is i * 4, so i = 2 gives byte 8. Callers must keep i in 0 to 3,
 			// because no range check is made here.
-			float* result = (float*)((byte*)Vector4Data(target) + (int)(i * 4u));
-
-			return result;
+			return (float*)((byte*)Vector4Data(target) + (int)(i * 4u));
 		}
 
 		public unsafe static float* GetVector4Element(mi.math.Vector4* target, uint i)
 		{
 			// The addressing is the same as GetVector4Component, but the base comes from ReadVector4Data
 			// instead of Vector4Data.
-			float* result = (float*)((byte*)ReadVector4Data(target) + (int)(i * 4u));
-
-			return result;
+			return (float*)((byte*)ReadVector4Data(target) + (int)(i * 4u));
 		}
 
 		public unsafe static mi.math.Vector3* ReturnVector3(mi.math.Vector3* target)
