@@ -21,35 +21,35 @@ namespace Selvatec.XSIOM {
         /// gets no vtable slots from its .NET base interfaces, so leaving these out would make
         /// ChannelType and UserDefined occupy the base slots.
         /// </summary>
-        [DispId(((int)(0)))]
+        [DispId(0)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string FullName {
             // DispId 0 is DISPID_VALUE. Together with DefaultMember it makes FullName the value a
             // late-bound caller gets when it uses the object without naming a member.
-            [DispId(((int)(0)))]
+            [DispId(0)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(((int)(65537)))]
+        [DispId(65537)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Name {
-            [DispId(((int)(65537)))]
+            [DispId(65537)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [DispId(((int)(65537)))]
+            [DispId(65537)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
         
-        [DispId(((int)(65538)))]
+        [DispId(65538)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Type {
-            [DispId(((int)(65538)))]
+            [DispId(65538)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
@@ -59,19 +59,19 @@ namespace Selvatec.XSIOM {
         /// Parent is marshaled as IDispatch into a plain object. Its concrete interface is not
         /// fixed here, so callers must cast or late-bind.
         /// </summary>
-        [DispId(((int)(65539)))]
+        [DispId(65539)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Parent {
-            [DispId(((int)(65539)))]
+            [DispId(65539)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
         
-        [DispId(((int)(65540)))]
+        [DispId(65540)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Application Application {
-            [DispId(((int)(65540)))]
+            [DispId(65540)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -81,30 +81,30 @@ namespace Selvatec.XSIOM {
         /// The argument goes out as IDispatch, so any COM-visible object can be passed. A managed
         /// object that is not COM-visible fails at marshaling time rather than returning false.
         /// </summary>
-        [DispId(((int)(65541)))]
+        [DispId(65541)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IsEqualTo([In()] [MarshalAs(UnmanagedType.IDispatch)] object in_pItem);
         
-        [DispId(((int)(65542)))]
+        [DispId(65542)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string UniqueName {
             // TypeLibFunc 64 marks this getter hidden, so browsers and scripting IntelliSense do
             // not list it, but it can still be called.
             [TypeLibFunc(((short)(64)))]
-            [DispId(((int)(65542)))]
+            [DispId(65542)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(((int)(65543)))]
+        [DispId(65543)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Help {
-            [DispId(((int)(65543)))]
+            [DispId(65543)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [DispId(((int)(65543)))]
+            [DispId(65543)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
@@ -116,13 +116,13 @@ namespace Selvatec.XSIOM {
         /// returns a VARIANT while the setter takes a BSTR, and a single C# property cannot carry
         /// two different types.
         /// </summary>
-        [DispId(((int)(65544)))]
+        [DispId(65544)]
         [SpecialName()]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         object get_Categories();
         
-        [DispId(((int)(65544)))]
+        [DispId(65544)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_Categories([In()] [MarshalAs(UnmanagedType.BStr)] string pArrayVal);
@@ -131,17 +131,17 @@ namespace Selvatec.XSIOM {
         /// This is a plain enum returned by value with no MarshalAs attribute, so it travels as a
         /// 32-bit integer.
         /// </summary>
-        [DispId(((int)(65545)))]
+        [DispId(65545)]
         siInstallationPath Origin {
-            [DispId(((int)(65545)))]
+            [DispId(65545)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
-        [DispId(((int)(65546)))]
+        [DispId(65546)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string OriginPath {
-            [DispId(((int)(65546)))]
+            [DispId(65546)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
@@ -151,14 +151,14 @@ namespace Selvatec.XSIOM {
         /// The class identifier is passed by value as an enum. The parameter name comes from the
         /// interface definition and is kept as it stands.
         /// </summary>
-        [DispId(((int)(65547)))]
+        [DispId(65547)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IsClassOf([In()] siClassID __MIDL__SIObject0002);
         
-        [DispId(((int)(65548)))]
+        [DispId(65548)]
         [return: MarshalAs(UnmanagedType.Interface)]
         SIObjectCollection NestedObjects {
-            [DispId(((int)(65548)))]
+            [DispId(65548)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -168,16 +168,16 @@ namespace Selvatec.XSIOM {
         /// DispIds in this range belong to RenderChannel itself. They must not collide with the
         /// inherited SIObject range that starts at 65537.
         /// </summary>
-        [DispId(((int)(547028993)))]
+        [DispId(547028993)]
         siRenderChannelType ChannelType {
-            [DispId(((int)(547028993)))]
+            [DispId(547028993)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
-        [DispId(((int)(547028994)))]
+        [DispId(547028994)]
         bool UserDefined {
-            [DispId(((int)(547028994)))]
+            [DispId(547028994)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
@@ -196,10 +196,10 @@ namespace Selvatec.XSIOM {
         /// The index is a VARIANT (Struct) marked Optional. Omitting it from C# passes Type.Missing
         /// rather than a number or a string.
         /// </summary>
-        [DispId(((int)(0)))]
+        [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RenderChannel this[[In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object idx] {
-            [DispId(((int)(0)))]
+            [DispId(0)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -208,14 +208,14 @@ namespace Selvatec.XSIOM {
         /// <summary>
         /// Count is a live read from the host on every access, not a cached value.
         /// </summary>
-        [DispId(((int)(1)))]
+        [DispId(1)]
         int Count {
-            [DispId(((int)(1)))]
+            [DispId(1)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
-        [DispId(((int)(-4)))]
+        [DispId(-4)]
         [TypeLibFunc(((short)(1)))]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
@@ -228,7 +228,7 @@ namespace Selvatec.XSIOM {
         /// default to an empty BSTR. The filter is applied by the host and yields a new collection
         /// of the same type.
         /// </summary>
-        [DispId(((int)(4)))]
+        [DispId(4)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         RenderChannelCollection Filter([In()] [Optional()] [DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] string in_filter, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object in_famArray, [In()] [MarshalAs(UnmanagedType.BStr)] string in_path = "");
@@ -237,7 +237,7 @@ namespace Selvatec.XSIOM {
         /// Find returns a single channel matching the filter string. What comes back when nothing
         /// matches is decided by the host.
         /// </summary>
-        [DispId(((int)(5)))]
+        [DispId(5)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         RenderChannel Find([In()] [MarshalAs(UnmanagedType.BStr)] string in_filter);
@@ -245,7 +245,7 @@ namespace Selvatec.XSIOM {
         /// <summary>
         /// This returns the collection rendered as one BSTR produced by the host.
         /// </summary>
-        [DispId(((int)(7)))]
+        [DispId(7)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         string GetAsText();
@@ -260,119 +260,119 @@ namespace Selvatec.XSIOM {
     [DefaultMember("FullName")]
     [ComImport()]
     public interface RenderTreeNode : SIObject {
-        [DispId(((int)(0)))]
+        [DispId(0)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string FullName {
-            [DispId(((int)(0)))]
+            [DispId(0)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(((int)(65537)))]
+        [DispId(65537)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Name {
-            [DispId(((int)(65537)))]
+            [DispId(65537)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [DispId(((int)(65537)))]
+            [DispId(65537)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
         
-        [DispId(((int)(65538)))]
+        [DispId(65538)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Type {
-            [DispId(((int)(65538)))]
+            [DispId(65538)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(((int)(65539)))]
+        [DispId(65539)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Parent {
-            [DispId(((int)(65539)))]
+            [DispId(65539)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
         
-        [DispId(((int)(65540)))]
+        [DispId(65540)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Application Application {
-            [DispId(((int)(65540)))]
+            [DispId(65540)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispId(((int)(65541)))]
+        [DispId(65541)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IsEqualTo([In()] [MarshalAs(UnmanagedType.IDispatch)] object in_pItem);
         
-        [DispId(((int)(65542)))]
+        [DispId(65542)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string UniqueName {
             [TypeLibFunc(((short)(64)))]
-            [DispId(((int)(65542)))]
+            [DispId(65542)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(((int)(65543)))]
+        [DispId(65543)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Help {
-            [DispId(((int)(65543)))]
+            [DispId(65543)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [DispId(((int)(65543)))]
+            [DispId(65543)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
         
-        [DispId(((int)(65544)))]
+        [DispId(65544)]
         [SpecialName()]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         object get_Categories();
         
-        [DispId(((int)(65544)))]
+        [DispId(65544)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_Categories([In()] [MarshalAs(UnmanagedType.BStr)] string pArrayVal);
         
-        [DispId(((int)(65545)))]
+        [DispId(65545)]
         siInstallationPath Origin {
-            [DispId(((int)(65545)))]
+            [DispId(65545)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
-        [DispId(((int)(65546)))]
+        [DispId(65546)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string OriginPath {
-            [DispId(((int)(65546)))]
+            [DispId(65546)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(((int)(65547)))]
+        [DispId(65547)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IsClassOf([In()] siClassID __MIDL__SIObject0002);
         
-        [DispId(((int)(65548)))]
+        [DispId(65548)]
         [return: MarshalAs(UnmanagedType.Interface)]
         SIObjectCollection NestedObjects {
-            [DispId(((int)(65548)))]
+            [DispId(65548)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -382,23 +382,23 @@ namespace Selvatec.XSIOM {
         /// The position and state are read and written as plain 32-bit ints. Each setter goes
         /// straight to the host, and no range is checked on the managed side.
         /// </summary>
-        [DispId(((int)(549126145)))]
+        [DispId(549126145)]
         int PositionX {
-            [DispId(((int)(549126145)))]
+            [DispId(549126145)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
-            [DispId(((int)(549126145)))]
+            [DispId(549126145)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
             set;
         }
         
-        [DispId(((int)(549126146)))]
+        [DispId(549126146)]
         int PositionY {
-            [DispId(((int)(549126146)))]
+            [DispId(549126146)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
-            [DispId(((int)(549126146)))]
+            [DispId(549126146)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
             set;
@@ -407,12 +407,12 @@ namespace Selvatec.XSIOM {
         /// <summary>
         /// State is exposed as a raw int. No enum constrains the values on this side.
         /// </summary>
-        [DispId(((int)(549126147)))]
+        [DispId(549126147)]
         int State {
-            [DispId(((int)(549126147)))]
+            [DispId(549126147)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
-            [DispId(((int)(549126147)))]
+            [DispId(549126147)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
             set;
@@ -428,119 +428,119 @@ namespace Selvatec.XSIOM {
     [DefaultMember("FullName")]
     [ComImport()]
     public interface Renderer : SIObject {
-        [DispId(((int)(0)))]
+        [DispId(0)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string FullName {
-            [DispId(((int)(0)))]
+            [DispId(0)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(((int)(65537)))]
+        [DispId(65537)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Name {
-            [DispId(((int)(65537)))]
+            [DispId(65537)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [DispId(((int)(65537)))]
+            [DispId(65537)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
         
-        [DispId(((int)(65538)))]
+        [DispId(65538)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Type {
-            [DispId(((int)(65538)))]
+            [DispId(65538)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(((int)(65539)))]
+        [DispId(65539)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Parent {
-            [DispId(((int)(65539)))]
+            [DispId(65539)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
         
-        [DispId(((int)(65540)))]
+        [DispId(65540)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Application Application {
-            [DispId(((int)(65540)))]
+            [DispId(65540)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispId(((int)(65541)))]
+        [DispId(65541)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IsEqualTo([In()] [MarshalAs(UnmanagedType.IDispatch)] object in_pItem);
         
-        [DispId(((int)(65542)))]
+        [DispId(65542)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string UniqueName {
             [TypeLibFunc(((short)(64)))]
-            [DispId(((int)(65542)))]
+            [DispId(65542)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(((int)(65543)))]
+        [DispId(65543)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Help {
-            [DispId(((int)(65543)))]
+            [DispId(65543)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [DispId(((int)(65543)))]
+            [DispId(65543)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
         
-        [DispId(((int)(65544)))]
+        [DispId(65544)]
         [SpecialName()]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         object get_Categories();
         
-        [DispId(((int)(65544)))]
+        [DispId(65544)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_Categories([In()] [MarshalAs(UnmanagedType.BStr)] string pArrayVal);
         
-        [DispId(((int)(65545)))]
+        [DispId(65545)]
         siInstallationPath Origin {
-            [DispId(((int)(65545)))]
+            [DispId(65545)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
-        [DispId(((int)(65546)))]
+        [DispId(65546)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string OriginPath {
-            [DispId(((int)(65546)))]
+            [DispId(65546)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(((int)(65547)))]
+        [DispId(65547)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IsClassOf([In()] siClassID __MIDL__SIObject0002);
         
-        [DispId(((int)(65548)))]
+        [DispId(65548)]
         [return: MarshalAs(UnmanagedType.Interface)]
         SIObjectCollection NestedObjects {
-            [DispId(((int)(65548)))]
+            [DispId(65548)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -551,10 +551,10 @@ namespace Selvatec.XSIOM {
         /// array, and callers must cast it themselves. OutputFormats and DefaultChannels follow the
         /// same rule.
         /// </summary>
-        [DispId(((int)(547815425)))]
+        [DispId(547815425)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ProcessTypes {
-            [DispId(((int)(547815425)))]
+            [DispId(547815425)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
@@ -563,7 +563,7 @@ namespace Selvatec.XSIOM {
         /// <summary>
         /// This takes one enum value and returns whether the renderer reports that process type.
         /// </summary>
-        [DispId(((int)(547815426)))]
+        [DispId(547815426)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool ProcessType([In()] siRenderProcessType in_eType);
         
@@ -571,7 +571,7 @@ namespace Selvatec.XSIOM {
         /// in_bScriptName defaults to false. Passing true asks the host for the script name of the
         /// property rather than its other name.
         /// </summary>
-        [DispId(((int)(547815427)))]
+        [DispId(547815427)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         string PropertyName([In()] siRenderPropertyType in_eType, [In()] bool in_bScriptName = false);
@@ -580,28 +580,28 @@ namespace Selvatec.XSIOM {
         /// Scene and object archive info are separate RendererArchiveInfo instances reached through
         /// different DispIds.
         /// </summary>
-        [DispId(((int)(547815428)))]
+        [DispId(547815428)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RendererArchiveInfo SceneArchiveInfo {
-            [DispId(((int)(547815428)))]
+            [DispId(547815428)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispId(((int)(547815429)))]
+        [DispId(547815429)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RendererArchiveInfo ObjectArchiveInfo {
-            [DispId(((int)(547815429)))]
+            [DispId(547815429)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispId(((int)(547815430)))]
+        [DispId(547815430)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object OutputFormats {
-            [DispId(((int)(547815430)))]
+            [DispId(547815430)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
@@ -611,15 +611,15 @@ namespace Selvatec.XSIOM {
         /// The format definition comes back as a VARIANT. Its shape depends on the host, so callers
         /// should check for null or empty before indexing into it.
         /// </summary>
-        [DispId(((int)(547815431)))]
+        [DispId(547815431)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         object OutputFormatDef([In()] [MarshalAs(UnmanagedType.BStr)] string in_strName);
         
-        [DispId(((int)(547815432)))]
+        [DispId(547815432)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object DefaultChannels {
-            [DispId(((int)(547815432)))]
+            [DispId(547815432)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
@@ -634,19 +634,19 @@ namespace Selvatec.XSIOM {
     [TypeLibType(((short)(4160)))]
     [ComImport()]
     public interface RendererArchiveInfo {
-        [DispId(((int)(547880961)))]
+        [DispId(547880961)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Name {
-            [DispId(((int)(547880961)))]
+            [DispId(547880961)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(((int)(547880962)))]
+        [DispId(547880962)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Extension {
-            [DispId(((int)(547880962)))]
+            [DispId(547880962)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
@@ -656,16 +656,16 @@ namespace Selvatec.XSIOM {
         /// The flags are marshaled as a COM bool. Each getter is read-only, and no setter exists on
         /// this interface.
         /// </summary>
-        [DispId(((int)(547880963)))]
+        [DispId(547880963)]
         bool Multiframe {
-            [DispId(((int)(547880963)))]
+            [DispId(547880963)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
-        [DispId(((int)(547880964)))]
+        [DispId(547880964)]
         bool DisplayProxy {
-            [DispId(((int)(547880964)))]
+            [DispId(547880964)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
