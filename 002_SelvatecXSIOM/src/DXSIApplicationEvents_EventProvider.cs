@@ -33,11 +33,11 @@ namespace Selvatec.XSIOM
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP=null;
 			// Identifies the outgoing events interface whose connection point is requested.
-			System.Guid tmp=new System.Guid(new byte[] { 18, 165, 99, 158, 104, 88, 213, 17, 173, 21, 0, 144, 39, 88, 2, 191 });
+			System.Guid eventsInterfaceId=new System.Guid(new byte[] { 18, 165, 99, 158, 104, 88, 213, 17, 173, 21, 0, 144, 39, 88, 2, 191 });
 			// A failing HRESULT surfaces as an exception here. m_ConnectionPoint then stays null,
 			// so the next add tries the lookup again.
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
+			this.m_ConnectionPoint = pCP;
 
 			// A new list is needed because the last removal sets the list to null.
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
