@@ -272,7 +272,7 @@ namespace ShaderInterop
 
 		public static void SetGyDefault()
 		{
-			Module1.ActiveHandle = Module1.cw;
+			Module1.ActiveHandle = Module1.DefaultHandle;
 		}
 
 		public static void SetFjToThree()

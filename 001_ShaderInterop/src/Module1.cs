@@ -8,7 +8,7 @@ namespace ShaderInterop
 	public static class Module1
 	{
 		public static System.IntPtr ActiveHandle;
-		public static System.IntPtr cw;
+		public static System.IntPtr DefaultHandle;
 		public static int ExitCode;
 		public static int ErrorCount;
 

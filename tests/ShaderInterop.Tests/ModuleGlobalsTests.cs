@@ -16,7 +16,7 @@ namespace ShaderInterop.Tests
 		public void ModuleSettersWriteTheirGlobalsAndKeepTheRayExternals()
 		{
 			var externals = new Mi_ray_externals();
-			Module1.cw = (IntPtr)42;
+			Module1.DefaultHandle = (IntPtr)42;
 
 			ElementwiseOps.SetGyDefault();
 			ElementwiseOps.SetFjToThree();
