@@ -763,7 +763,7 @@ namespace ShaderInterop
 			// string. The strings are equal only if both pointers then rest on the same byte,
 			// which can only be both terminators. For example, "ab" against "abc" stops with a on
 			// '\0' and b on 'c', so the result is false.
-			while (*(sbyte*)((nuint)a) != 0 && *(sbyte*)((nuint)b) != 0 && *(sbyte*)((nuint)a) == *(sbyte*)((nuint)b))
+			while (*a != 0 && *b != 0 && *a == *b)
 			{
 				a += 1;
 				b += 1;
@@ -771,7 +771,7 @@ namespace ShaderInterop
 
 			int result;
 
-			if (*(sbyte*)((nuint)a) == *(sbyte*)((nuint)b))
+			if (*a == *b)
 			{
 				result = 1;
 			}
@@ -788,7 +788,7 @@ namespace ShaderInterop
 		{
 			// The scan is the same as in string_equal, so this result is always that result's
 			// negation for the same inputs.
-			while (*(sbyte*)((nuint)a) != 0 && *(sbyte*)((nuint)b) != 0 && *(sbyte*)((nuint)a) == *(sbyte*)((nuint)b))
+			while (*a != 0 && *b != 0 && *a == *b)
 			{
 				a += 1;
 				b += 1;
@@ -796,7 +796,7 @@ namespace ShaderInterop
 
 			int result;
 
-			if (*(sbyte*)((nuint)a) != *(sbyte*)((nuint)b))
+			if (*a != *b)
 			{
 				result = 1;
 			}
