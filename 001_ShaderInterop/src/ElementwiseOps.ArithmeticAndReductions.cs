@@ -375,7 +375,7 @@ namespace ShaderInterop
                 // elements would be added.
                 for (uint j = 0U;(j < 4U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4)))) + (ElementwiseOps.Float2x2ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix2x2Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix2x2Data(lhs)) + (j * 4)))) + (ElementwiseOps.Float2x2ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -395,7 +395,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 2U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c)) + (f));
+                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c) = (*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c)) + (f);
                     }
                 }
             }
@@ -410,7 +410,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 4U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix2x2Data((mi.math.Float2x2*)lhs)) + (j * 4)))) - (ElementwiseOps.Float2x2ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix2x2Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix2x2Data(lhs)) + (j * 4)))) - (ElementwiseOps.Float2x2ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -426,7 +426,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 2U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c)) - (f));
+                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c) = (*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix2x2Row(m, r), c)) - (f);
                     }
                 }
             }
@@ -443,7 +443,7 @@ namespace ShaderInterop
                 // it here and in the element accessor.
                 for (uint j = 0U;(j < 6U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float2x3Data((mi.math.Float2x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float2x3Data((mi.math.Float2x3*)lhs)) + (j * 4)))) + (ElementwiseOps.Float2x3ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Float2x3Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Float2x3Data(lhs)) + (j * 4)))) + (ElementwiseOps.Float2x3ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -461,7 +461,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 3U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c)) + (f));
+                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c) = (*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c)) + (f);
                     }
                 }
             }
@@ -476,7 +476,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 6U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float2x3Data((mi.math.Float2x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float2x3Data((mi.math.Float2x3*)lhs)) + (j * 4)))) - (ElementwiseOps.Float2x3ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Float2x3Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Float2x3Data(lhs)) + (j * 4)))) - (ElementwiseOps.Float2x3ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -492,7 +492,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 3U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c)) - (f));
+                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c) = (*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix2x3Row(m, r), c)) - (f);
                     }
                 }
             }
@@ -508,7 +508,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 6U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float3x2Data((mi.math.Float3x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float3x2Data((mi.math.Float3x2*)lhs)) + (j * 4)))) + (ElementwiseOps.Float3x2ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Float3x2Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Float3x2Data(lhs)) + (j * 4)))) + (ElementwiseOps.Float3x2ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -525,7 +525,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 2U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c)) + (f));
+                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c) = (*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c)) + (f);
                     }
                 }
             }
@@ -540,7 +540,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 6U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float3x2Data((mi.math.Float3x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float3x2Data((mi.math.Float3x2*)lhs)) + (j * 4)))) - (ElementwiseOps.Float3x2ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Float3x2Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Float3x2Data(lhs)) + (j * 4)))) - (ElementwiseOps.Float3x2ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -556,7 +556,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 2U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c)) - (f));
+                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c) = (*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix3x2Row(m, r), c)) - (f);
                     }
                 }
             }
@@ -571,7 +571,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 9U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4)))) + (ElementwiseOps.Float3x3ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix3x3Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix3x3Data(lhs)) + (j * 4)))) + (ElementwiseOps.Float3x3ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -587,7 +587,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 3U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c)) + (f));
+                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c) = (*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c)) + (f);
                     }
                 }
             }
@@ -602,7 +602,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 9U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix3x3Data((mi.math.Float3x3*)lhs)) + (j * 4)))) - (ElementwiseOps.Float3x3ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix3x3Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix3x3Data(lhs)) + (j * 4)))) - (ElementwiseOps.Float3x3ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -618,7 +618,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 3U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c)) - (f));
+                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c) = (*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix3x3Row(m, r), c)) - (f);
                     }
                 }
             }
@@ -633,7 +633,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 8U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float2x4Data((mi.math.Float2x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float2x4Data((mi.math.Float2x4*)lhs)) + (j * 4)))) + (ElementwiseOps.Float2x4ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Float2x4Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Float2x4Data(lhs)) + (j * 4)))) + (ElementwiseOps.Float2x4ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -650,7 +650,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 4U);c = c + 1)
                     {
-                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c)) + (f));
+                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c) = (*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c)) + (f);
                     }
                 }
             }
@@ -665,7 +665,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 8U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Float2x4Data((mi.math.Float2x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Float2x4Data((mi.math.Float2x4*)lhs)) + (j * 4)))) - (ElementwiseOps.Float2x4ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Float2x4Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Float2x4Data(lhs)) + (j * 4)))) - (ElementwiseOps.Float2x4ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -681,7 +681,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 4U);c = c + 1)
                     {
-                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c)) - (f));
+                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c) = (*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix2x4Row(m, r), c)) - (f);
                     }
                 }
             }
@@ -696,7 +696,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 8U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x2ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x2Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix4x2Data(lhs)) + (j * 4)))) + (ElementwiseOps.Float4x2ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -712,7 +712,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 2U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c)) + (f));
+                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c) = (*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c)) + (f);
                     }
                 }
             }
@@ -727,7 +727,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 8U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x2Data((mi.math.Float4x2*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x2ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x2Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix4x2Data(lhs)) + (j * 4)))) - (ElementwiseOps.Float4x2ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -743,7 +743,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 2U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c) = (float)((*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c)) - (f));
+                        *ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c) = (*ElementwiseOps.Vector2Element(ElementwiseOps.Matrix4x2Row(m, r), c)) - (f);
                     }
                 }
             }
@@ -758,7 +758,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 12U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4)))) + (ElementwiseOps.Float3x4ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x4AltData(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix4x4AltData(lhs)) + (j * 4)))) + (ElementwiseOps.Float3x4ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -777,7 +777,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 4U);c = c + 1)
                     {
-                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c)) + (f));
+                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c) = (*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c)) + (f);
                     }
                 }
             }
@@ -792,7 +792,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 12U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4AltData((mi.math.Float3x4*)lhs)) + (j * 4)))) - (ElementwiseOps.Float3x4ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x4AltData(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix4x4AltData(lhs)) + (j * 4)))) - (ElementwiseOps.Float3x4ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -808,7 +808,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 4U);c = c + 1)
                     {
-                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c)) - (f));
+                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c) = (*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4AltRow(m, r), c)) - (f);
                     }
                 }
             }
@@ -823,7 +823,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 12U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x3ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x3Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix4x3Data(lhs)) + (j * 4)))) + (ElementwiseOps.Float4x3ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -839,7 +839,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 3U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c)) + (f));
+                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c) = (*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c)) + (f);
                     }
                 }
             }
@@ -854,7 +854,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 12U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x3Data((mi.math.Float4x3*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x3ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x3Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix4x3Data(lhs)) + (j * 4)))) - (ElementwiseOps.Float4x3ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -870,7 +870,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 3U);c = c + 1)
                     {
-                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c) = (float)((*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c)) - (f));
+                        *ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c) = (*ElementwiseOps.Vector3Element(ElementwiseOps.Matrix4x3Row(m, r), c)) - (f);
                     }
                 }
             }
@@ -886,7 +886,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 16U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4)))) + (ElementwiseOps.Float4x4ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x4Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix4x4Data(lhs)) + (j * 4)))) + (ElementwiseOps.Float4x4ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -902,7 +902,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 4U);c = c + 1)
                     {
-                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c)) + (f));
+                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c) = (*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c)) + (f);
                     }
                 }
             }
@@ -917,7 +917,7 @@ namespace ShaderInterop
             {
                 for (uint j = 0U;(j < 16U);j = j + 1)
                 {
-                    *((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4))) = (float)((*((float*)((byte*)(ElementwiseOps.Matrix4x4Data((mi.math.Float4x4*)lhs)) + (j * 4)))) - (ElementwiseOps.Float4x4ElementAt(rhs, j)));
+                    *((float*)((byte*)(ElementwiseOps.Matrix4x4Data(lhs)) + (j * 4))) = (*((float*)((byte*)(ElementwiseOps.Matrix4x4Data(lhs)) + (j * 4)))) - (ElementwiseOps.Float4x4ElementAt(rhs, j));
                 }
             }
             return lhs;
@@ -933,7 +933,7 @@ namespace ShaderInterop
                 {
                     for (uint c = 0U;(c < 4U);c = c + 1)
                     {
-                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c) = (float)((*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c)) - (f));
+                        *ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c) = (*ElementwiseOps.GetVector4Component(ElementwiseOps.Matrix4x4Row(m, r), c)) - (f);
                     }
                 }
             }
