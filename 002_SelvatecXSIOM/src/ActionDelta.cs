@@ -159,7 +159,7 @@ namespace Selvatec.XSIOM
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    [DispId(546701314)]
+    [DispId(546766850)]
     ActionDeltaItem AddFCurveItem([In(), MarshalAs(UnmanagedType.Struct)] object in_vTarget, [In(), Optional(), MarshalAs(UnmanagedType.Struct)] object in_KeyValueArray, [In(), Optional(), MarshalAs(UnmanagedType.Struct)] object in_vInterpolation, [In(), Optional(), MarshalAs(UnmanagedType.Struct)] object in_vType, [In(), Optional(), MarshalAs(UnmanagedType.Struct)] object in_vExtrapolation);
     
     /// <summary>
@@ -168,27 +168,27 @@ namespace Selvatec.XSIOM
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    [DispId(546701315)]
+    [DispId(546766851)]
     ActionDeltaItemCollection AddConstraintItem([In(), MarshalAs(UnmanagedType.Struct)] object in_cnsPreset, [In(), MarshalAs(UnmanagedType.IDispatch)] object in_cnsned, [In(), MarshalAs(UnmanagedType.IDispatch)] object in_cnsning, [In(), Optional(), DefaultParameterValue(false)] bool in_bComp, [In(), Optional(), MarshalAs(UnmanagedType.Struct)] object in_offsetCnsned, [In(), Optional(), MarshalAs(UnmanagedType.Struct)] object in_offsetCnsning);
     
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    [DispId(546701316)]
+    [DispId(546766852)]
     ActionDeltaItem AddStaticValueItem([In(), MarshalAs(UnmanagedType.Struct)] object in_vTarget, [In(), Optional(), MarshalAs(UnmanagedType.Struct)] object in_vValue);
     
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    [DispId(546701317)]
+    [DispId(546766853)]
     ActionDeltaItem AddExpressionItem([In(), MarshalAs(UnmanagedType.Struct)] object in_vTarget, [In(), MarshalAs(UnmanagedType.Struct)] object in_vExpression);
     
     /// <summary>
     /// The target is passed as a VARIANT, so the host decides which forms of target it accepts.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [DispId(546701318)]
+    [DispId(546766854)]
     void RemoveItem([In(), MarshalAs(UnmanagedType.Struct)] object in_vTarget);
     
-    [DispId(546701319)]
+    [DispId(546766855)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     void RemoveAllItems();
   }
