@@ -10,16 +10,6 @@ namespace Selvatec.XSIOM;
 public interface ClipCollection : global::System.Collections.IEnumerable
 {
     /// <summary>
-    /// DispId -4 is the COM DISPID_NEWENUM slot; the custom marshaler wraps the native IEnumVARIANT
-    /// so foreach works over the collection.
-    /// </summary>
-    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    [System.Runtime.InteropServices.TypeLibFunc((short)1)]
-    [System.Runtime.InteropServices.DispId(-4)]
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    new global::System.Collections.IEnumerator GetEnumerator();
-
-    /// <summary>
     /// DispId 0 makes this the default member, so late-bound callers can index the collection
     /// without naming it. idx is passed as a VARIANT, which lets it carry either an index or a
     /// name.
@@ -40,6 +30,16 @@ object idx] {
         [System.Runtime.InteropServices.DispId(1)]
         get;
     }
+
+    /// <summary>
+    /// DispId -4 is the COM DISPID_NEWENUM slot; the custom marshaler wraps the native IEnumVARIANT
+    /// so foreach works over the collection.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+    [System.Runtime.InteropServices.DispId(-4)]
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    new global::System.Collections.IEnumerator GetEnumerator();
 
     /// <summary>
     /// Filter returns a new ClipCollection rather than changing this one, so calls can be chained.

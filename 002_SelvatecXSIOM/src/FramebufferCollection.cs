@@ -28,6 +28,25 @@ namespace Selvatec.XSIOM
             get;
         }
 
+        [System.Runtime.InteropServices.DispId(1)]
+        int Count
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispId(1)]
+            get;
+        }
+
+        /// <summary>
+        /// DispId -4 is the standard new-enum id, which foreach relies on. The custom marshaler
+        /// wraps the native IEnumVARIANT as an IEnumerator. TypeLibFunc 1 marks the method
+        /// restricted, which hides it from script browsers.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(-4)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        System.Collections.IEnumerator GetEnumerator();
+
         /// <summary>
         /// Filter returns a new collection of the same interface, so calls can be chained.
         /// </summary>
@@ -45,24 +64,5 @@ namespace Selvatec.XSIOM
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetAsText();
-
-        /// <summary>
-        /// DispId -4 is the standard new-enum id, which foreach relies on. The custom marshaler
-        /// wraps the native IEnumVARIANT as an IEnumerator. TypeLibFunc 1 marks the method
-        /// restricted, which hides it from script browsers.
-        /// </summary>
-        [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        System.Collections.IEnumerator GetEnumerator();
-
-        [System.Runtime.InteropServices.DispId(1)]
-        int Count
-        {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(1)]
-            get;
-        }
     }
 }

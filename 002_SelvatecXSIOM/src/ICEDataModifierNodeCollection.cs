@@ -12,6 +12,24 @@ namespace Selvatec.XSIOM
  [Guid("E7722C86-8821-45CC-BC79-F4830EA7A0D3"), ComImport, TypeLibType((short)4160)]
   public interface ICEDataModifierNodeCollection : System.Collections.IEnumerable
   {
+    #region Interface properties
+    /// <summary>
+    /// DispId 0 makes this the COM default member; idx travels as a VARIANT, so it may carry an
+    /// index or another key type.
+    /// </summary>
+    [DispId(0)]
+    ICEDataModifierNode this[[Optional][In][MarshalAs(UnmanagedType.Struct)]Object idx] {
+      [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.Interface)]
+      get;
+    }
+    /// <summary>
+    /// Count uses DispId 1 and is read-only.
+    /// </summary>
+    [DispId(1)]
+    int Count {[DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get;}
+    #endregion
+           
     #region Interface methods
 
     /// <summary>
@@ -34,24 +52,6 @@ namespace Selvatec.XSIOM
         
     [DispId(7), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
     string GetAsText();
-    #endregion
-           
-    #region Interface properties
-    /// <summary>
-    /// DispId 0 makes this the COM default member; idx travels as a VARIANT, so it may carry an
-    /// index or another key type.
-    /// </summary>
-    [DispId(0)]
-    ICEDataModifierNode this[[Optional][In][MarshalAs(UnmanagedType.Struct)]Object idx] {
-      [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
-      [return: MarshalAs(UnmanagedType.Interface)]
-      get;
-    }
-    /// <summary>
-    /// Count uses DispId 1 and is read-only.
-    /// </summary>
-    [DispId(1)]
-    int Count {[DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get;}
     #endregion
   };
 }
