@@ -14,6 +14,17 @@ namespace Selvatec.XSIOM {
     [ComImport]
     public interface EnvelopeWeight : ClusterProperty {
         /// <summary>
+        /// DispId 0 is DISPID_VALUE, the default member. Late-bound callers that use the object as
+        /// a plain value get FullName.
+        /// </summary>
+        [DispId(0)]
+        string FullName {
+            [DispId(0)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        /// <summary>
         /// This is a ComImport interface, so declaration order is vtable order. Inherited members
         /// are declared again here in the base layout's order. Inserting, removing or reordering
         /// any member shifts every later slot and calls the wrong native function.
@@ -29,89 +40,6 @@ namespace Selvatec.XSIOM {
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
-        }
-        /// <summary>
-        /// The C# indexer is exposed under the name "Selected" so that the metadata name matches
-        /// the host's property. It shares DispId 536870920 with IsSelected's neighbours, and the
-        /// argument is passed through to the host as an index.
-        /// </summary>
-        [DispId(536870920)]
-        [IndexerName("Selected")]
-        bool this[[In] [Optional] uint newVal] {
-            [DispId(536870920)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get;
-            [DispId(536870920)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [param: In]
-            set;
-        }
-        /// <summary>
-        /// TypeLibFunc(64) is FHidden. The member still works but is hidden from type-library
-        /// browsers, and its slot must stay in place.
-        /// </summary>
-        [DispId(536870926)]
-        siBranchFlag BranchFlag {
-            [DispId(536870926)]
-            [TypeLibFunc(64)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get;
-            [DispId(536870926)]
-            [TypeLibFunc(64)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [param: In]
-            set;
-        }
-        [DispId(538509313)]
-        bool Singleton {
-            [DispId(538509313)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get;
-        }
-        [DispId(538509314)]
-        bool Branch {
-            [DispId(538509314)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get;
-            [DispId(538509314)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [param: In]
-            set;
-        }
-        /// <summary>
-        /// Elements is split into get_/set_ methods instead of a property because the getter
-        /// returns an interface while the setter takes a VARIANT. A C# property can't have
-        /// differing types, and both methods share one DispId.
-        /// </summary>
-        [DispId(538574849)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        ClusterElementCollection get_Elements();
-        /// <summary>
-        /// Any value the host accepts as a VARIANT can be passed here. It is not limited to a
-        /// ClusterElementCollection.
-        /// </summary>
-        [DispId(538574849)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void set_Elements([In] [MarshalAs(UnmanagedType.Struct)] object pVal);
-        [DispId(546308097)]
-        X3DObjectCollection Deformers {
-            [DispId(546308097)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-
-        /// <summary>
-        /// DispId 0 is DISPID_VALUE, the default member. Late-bound callers that use the object as
-        /// a plain value get FullName.
-        /// </summary>
-        [DispId(0)]
-        string FullName {
-            [DispId(0)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
         }
         [DispId(65538)]
         string Type {
@@ -218,6 +146,54 @@ namespace Selvatec.XSIOM {
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
+        /// <summary>
+        /// The C# indexer is exposed under the name "Selected" so that the metadata name matches
+        /// the host's property. It shares DispId 536870920 with IsSelected's neighbours, and the
+        /// argument is passed through to the host as an index.
+        /// </summary>
+        [DispId(536870920)]
+        [IndexerName("Selected")]
+        bool this[[In] [Optional] uint newVal] {
+            [DispId(536870920)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [DispId(536870920)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        [DispId(536870921)]
+        object PathItems {
+            [DispId(536870921)]
+            [TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+        [DispId(536870922)]
+        object Obj {
+            [DispId(536870922)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+        /// <summary>
+        /// TypeLibFunc(64) is FHidden. The member still works but is hidden from type-library
+        /// browsers, and its slot must stay in place.
+        /// </summary>
+        [DispId(536870926)]
+        siBranchFlag BranchFlag {
+            [DispId(536870926)]
+            [TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [DispId(536870926)]
+            [TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
         [DispId(536870923)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Apply([In] [MarshalAs(UnmanagedType.IDispatch)] object pVal);
@@ -264,22 +240,6 @@ namespace Selvatec.XSIOM {
         [DispId(536870917)]
         [TypeLibFunc(64)]
         object FindAttrib([MarshalAs(UnmanagedType.BStr)] string __MIDL__ProjectItem0007);
-        [DispId(536870921)]
-        object PathItems {
-            [DispId(536870921)]
-            [TypeLibFunc(64)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [return: MarshalAs(UnmanagedType.IDispatch)]
-            get;
-        }
-        [DispId(536870922)]
-        object Obj {
-            [DispId(536870922)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc(64)]
-            [return: MarshalAs(UnmanagedType.IDispatch)]
-            get;
-        }
         [DispId(536870931)]
         Model Model {
             [DispId(536870931)]
@@ -427,6 +387,46 @@ namespace Selvatec.XSIOM {
         int HierarchicalEvaluationID {
             [DispId(536870962)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(538509313)]
+        bool Singleton {
+            [DispId(538509313)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+        [DispId(538509314)]
+        bool Branch {
+            [DispId(538509314)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [DispId(538509314)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// Elements is split into get_/set_ methods instead of a property because the getter
+        /// returns an interface while the setter takes a VARIANT. A C# property can't have
+        /// differing types, and both methods share one DispId.
+        /// </summary>
+        [DispId(538574849)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ClusterElementCollection get_Elements();
+        /// <summary>
+        /// Any value the host accepts as a VARIANT can be passed here. It is not limited to a
+        /// ClusterElementCollection.
+        /// </summary>
+        [DispId(538574849)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void set_Elements([In] [MarshalAs(UnmanagedType.Struct)] object pVal);
+        [DispId(546308097)]
+        X3DObjectCollection Deformers {
+            [DispId(546308097)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
     }

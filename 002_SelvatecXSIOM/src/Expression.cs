@@ -119,11 +119,6 @@ namespace Selvatec.XSIOM
 		[DispId(536870927)]
 		bool BelongsTo([MarshalAs(UnmanagedType.Struct)] object __MIDL__ProjectItem0001);
 
-		[DispId(536870917)]
-		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
-		[return: MarshalAs(UnmanagedType.Struct)]
-		object FindAttrib([MarshalAs(UnmanagedType.BStr)] string __MIDL__ProjectItem0007);
-
 		/// <summary>
 		/// IsAnimated and AnimatedParameters are hidden in the type library. The numbered variants
 		/// below accept an extra flag that defaults to false, and their first argument defaults to
@@ -144,6 +139,11 @@ namespace Selvatec.XSIOM
 
 		[DispId(536870928)]
 		bool IsKindOf([In, MarshalAs(UnmanagedType.BStr)] string in_objectType);
+
+		[DispId(536870917)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object FindAttrib([MarshalAs(UnmanagedType.BStr)] string __MIDL__ProjectItem0007);
 
 		[DispId(536870931)]
 		Selvatec.XSIOM.Model Model { [DispId(536870931)] [return: MarshalAs(UnmanagedType.Interface)] get; }

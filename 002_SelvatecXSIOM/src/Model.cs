@@ -217,6 +217,19 @@ namespace Selvatec.XSIOM {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(536870926)]
+        siBranchFlag BranchFlag {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.DispIdAttribute(536870926)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(536870926)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(536870923)]
@@ -235,19 +248,6 @@ namespace Selvatec.XSIOM {
         [System.Runtime.InteropServices.DispIdAttribute(536870925)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object IsA(siPSetRelationship __MIDL__ProjectItem0000);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(536870926)]
-        siBranchFlag BranchFlag {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
-            [System.Runtime.InteropServices.DispIdAttribute(536870926)]
-            get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispIdAttribute(536870926)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
-            [param: System.Runtime.InteropServices.InAttribute()]
-            set;
-        }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(536870927)]

@@ -78,13 +78,13 @@ namespace Selvatec.XSIOM
 		/// </summary>
 		[IndexerName("Selected")]
 		[DispId(536870920)]
-		bool this[[In, Optional] uint newVal] { [param: In] [DispId(536870920), MethodImpl(MethodImplOptions.InternalCall)] set; [DispId(536870920), MethodImpl(MethodImplOptions.InternalCall)] get; }
+		bool this[[In, Optional] uint newVal] { [DispId(536870920), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [DispId(536870920), MethodImpl(MethodImplOptions.InternalCall)] set; }
 		[DispId(536870921)]
 		object PathItems { [DispId(536870921), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 		[DispId(536870922)]
 		object Obj { [DispId(536870922), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 		[DispId(536870926)]
-		siBranchFlag BranchFlag { [param: In] [DispId(536870926), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)] set; [DispId(536870926), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)] get; }
+		siBranchFlag BranchFlag { [DispId(536870926), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)] get; [param: In] [DispId(536870926), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)] set; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(536870923)]
 		void Apply([In, MarshalAs(UnmanagedType.IDispatch)] object pVal);

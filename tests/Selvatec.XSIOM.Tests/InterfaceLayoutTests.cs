@@ -65,5 +65,15 @@ namespace Selvatec.XSIOM.Tests
             Assert.Equal(8, SlotOf<FramebufferCollection>(c => _ = c.Count));
             Assert.Equal(8, SlotOf<ICEDataModifierNodeCollection>(c => _ = c.Count));
         }
+
+        [Fact]
+        public void DerivedInterfacesKeepTheSlotsOfTheirBase()
+        {
+            Assert.Equal(SlotOf<ClusterProperty>(p => _ = p.FullName), SlotOf<EnvelopeWeight>(p => _ = p.FullName));
+            Assert.Equal(SlotOf<ClusterProperty>(p => _ = p.ObjectID), SlotOf<EnvelopeWeight>(p => _ = p.ObjectID));
+            Assert.Equal(SlotOf<Operator>(o => o.IsKindOf("")), SlotOf<Expression>(o => o.IsKindOf("")));
+            Assert.Equal(SlotOf<X3DObject>(o => o.Apply(null)), SlotOf<Model>(o => o.Apply(null)));
+            Assert.Equal(SlotOf<Primitive>(p => _ = p[0]), SlotOf<ParticleCloudPrimitive>(p => _ = p[0]));
+        }
     }
 }
